@@ -1,0 +1,26 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace AxXNSSDKDEVICELib
+{
+	/// <summary>
+	/// Carries the device, control and error code of one failed pan-tilt-zoom command.
+	/// </summary>
+	public class _DXnsSdkDeviceEvents_OnPtzControlFailedEvent
+	{
+		public int nDeviceID;
+		public int nControlID;
+		public int nErrorCode;
+
+		public _DXnsSdkDeviceEvents_OnPtzControlFailedEvent(
+			int nDeviceID,
+			int nControlID,
+			int nErrorCode)
+		{
+			
+			this.nDeviceID = nDeviceID;
+			this.nControlID = nControlID;
+			this.nErrorCode = nErrorCode;
+		}
+	}
+}

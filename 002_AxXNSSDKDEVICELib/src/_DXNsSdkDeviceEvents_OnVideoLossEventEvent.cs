@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace AxXNSSDKDEVICELib
+{
+	/// <summary>
+	/// Carries the device, control and time of one video-loss event.
+	/// </summary>
+	public class _DXnsSdkDeviceEvents_OnVideoLossEventEvent
+	{
+		public int nDeviceID;
+		public int nControlID;
+		public int tEventUTC;
+
+		public _DXnsSdkDeviceEvents_OnVideoLossEventEvent(
+			int nDeviceID,
+			int nControlID,
+			int tEventUTC)
+		{
+			this.nDeviceID = nDeviceID;
+			this.nControlID = nControlID;
+			this.tEventUTC = tEventUTC;
+		}
+	}
+}
