@@ -9,7 +9,7 @@ namespace AxXNSSDKWINDOWLib {
     [System.ComponentModel.DefaultEventAttribute("OnFrameTimeChanged")]
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{6176d407-ae4c-4a2d-8ca9-f404a2b708d8}")]
-    public class AxXnsSdkWindow : System.Windows.Forms.AxHost {
+    public class AxXnsSdkWindow : AxHost {
         
         /// <summary>
         /// Dispatch interface of the hosted control. It is null until AttachInterfaces succeeds,

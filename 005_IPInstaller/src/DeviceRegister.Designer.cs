@@ -236,7 +236,7 @@ namespace IP_Installer
             this.CustomTextBox_IPEnd.Location = new System.Drawing.Point(103, 61);
             this.CustomTextBox_IPEnd.Name = "CustomTextBox_IPEnd";
             this.CustomTextBox_IPEnd.Size = new System.Drawing.Size(240, 23);
-            this.CustomTextBox_IPEnd.Style = IP_Installer.CustomIPInputBoxEx.Types.Normal;
+            this.CustomTextBox_IPEnd.Style = 0;
             this.CustomTextBox_IPEnd.TabIndex = 3;
             this.CustomTextBox_IPEnd.Text = "...";
             // 
@@ -258,7 +258,7 @@ namespace IP_Installer
             this.CustomTextBox_IP.Location = new System.Drawing.Point(103, 26);
             this.CustomTextBox_IP.Name = "CustomTextBox_IP";
             this.CustomTextBox_IP.Size = new System.Drawing.Size(240, 23);
-            this.CustomTextBox_IP.Style = IP_Installer.CustomIPInputBoxEx.Types.Normal;
+            this.CustomTextBox_IP.Style = 0;
             this.CustomTextBox_IP.TabIndex = 2;
             this.CustomTextBox_IP.Text = "...";
             // 

@@ -360,7 +360,7 @@ namespace IP_Installer
             this.CustomTextBox_EndIP.Location = new System.Drawing.Point(332, 83);
             this.CustomTextBox_EndIP.Name = "CustomTextBox_EndIP";
             this.CustomTextBox_EndIP.Size = new System.Drawing.Size(173, 21);
-            this.CustomTextBox_EndIP.Style = IP_Installer.CustomIPInputControl.TextBoxStyle.Default;
+            this.CustomTextBox_EndIP.Style = 0;
             this.CustomTextBox_EndIP.TabIndex = 4;
             this.CustomTextBox_EndIP.Text = "...";
             // 
@@ -381,7 +381,7 @@ namespace IP_Installer
             this.CustomTextBox_Gateway.Location = new System.Drawing.Point(134, 149);
             this.CustomTextBox_Gateway.Name = "CustomTextBox_Gateway";
             this.CustomTextBox_Gateway.Size = new System.Drawing.Size(173, 21);
-            this.CustomTextBox_Gateway.Style = IP_Installer.CustomIPInputControl.TextBoxStyle.Default;
+            this.CustomTextBox_Gateway.Style = 0;
             this.CustomTextBox_Gateway.TabIndex = 6;
             this.CustomTextBox_Gateway.Text = "...";
             // 
@@ -402,7 +402,7 @@ namespace IP_Installer
             this.CustomTextBox_Subnet.Location = new System.Drawing.Point(134, 116);
             this.CustomTextBox_Subnet.Name = "CustomTextBox_Subnet";
             this.CustomTextBox_Subnet.Size = new System.Drawing.Size(173, 21);
-            this.CustomTextBox_Subnet.Style = IP_Installer.CustomIPInputControl.TextBoxStyle.Default;
+            this.CustomTextBox_Subnet.Style = 0;
             this.CustomTextBox_Subnet.TabIndex = 5;
             this.CustomTextBox_Subnet.Text = "...";
             // 
@@ -423,7 +423,7 @@ namespace IP_Installer
             this.CustomTextBox_StartIP.Location = new System.Drawing.Point(134, 83);
             this.CustomTextBox_StartIP.Name = "CustomTextBox_StartIP";
             this.CustomTextBox_StartIP.Size = new System.Drawing.Size(173, 21);
-            this.CustomTextBox_StartIP.Style = IP_Installer.CustomIPInputControl.TextBoxStyle.Default;
+            this.CustomTextBox_StartIP.Style = 0;
             this.CustomTextBox_StartIP.TabIndex = 3;
             this.CustomTextBox_StartIP.Text = "...";
             // 

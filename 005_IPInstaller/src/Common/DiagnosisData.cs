@@ -6,7 +6,7 @@ namespace IP_Installer.Common
     /// One entry in the diagnosis list. The protocol starts as Unknown and the entry starts
     /// unchecked.
     /// </summary>
-    class DiagnosisData
+    class MyObjectState
     {
         public string ip;
         public string model;
@@ -15,7 +15,7 @@ namespace IP_Installer.Common
         public int http;
         public bool checkbox;
 
-        public DiagnosisData()
+        public MyObjectState()
         {
             checkbox = false;
             type = Device.DeviceProtocolType.Unknown;

@@ -1,5 +1,4 @@
 using IP_Installer.Common;
-using IP_Installer.XNSSDK;
 using IP_Installer.Device.IDeviceFunction;
 
 namespace IP_Installer.Device

@@ -76,10 +76,10 @@ namespace IP_Installer.MultiLanguage
                     foreach (var item in all)
                     {
                         var key = (item.FirstNode as System.Xml.Linq.XElement).Value;
-                        var value = (item.LastNode as System.Xml.Linq.XElement).Value;
+                        var text = (item.LastNode as System.Xml.Linq.XElement).Value;
                         // When a key appears twice, the first translation is kept.
                         if (!languageDictionary.ContainsKey(key))
-                            languageDictionary.Add(key, value);
+                            languageDictionary.Add(key, text);
                     }
                     //fire event
                     if (LanguageChanged != null)

@@ -8,7 +8,6 @@ using System.Net.NetworkInformation;
 using System.Threading;
 
 using IP_Installer.Common;
-using IP_Installer.XNSSDK;
 
 namespace IP_Installer.Device.IDeviceFunction
 {

@@ -16,7 +16,7 @@ namespace IP_Installer.Device.IDeviceFunction
             _axXnsSdkDevice = axXnsSdkDevice;
         }
 
-        public IDeviceFunction.FunctionErrorCode IPInstall(RemoteDevice device)
+        public FunctionErrorCode IPInstall(RemoteDevice device)
         {
             FunctionErrorCode errorCode = FunctionErrorCode.Success;
 

@@ -1,0 +1,14 @@
+using System;
+
+namespace IP_Installer.Attribute
+{
+    /// <summary>
+    /// A UI update with no arguments, marshalled to the UI thread.
+    /// </summary>
+    public delegate void MyDelegate2();
+
+    /// <summary>
+    /// The end of an asynchronous port probe, marshalled to the UI thread.
+    /// </summary>
+    public delegate void MyDelegate3(IAsyncResult result);
+}

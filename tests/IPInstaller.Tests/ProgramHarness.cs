@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using IP_Installer.Device;
+using XnsSdkStandIn;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IPInstaller.Tests
+{
+    /// <summary>
+    /// Drives the program's own forms as a user would: private controls and handlers are reached by
+    /// name, dialogs that a step opens are answered by a handler, and the message loop is pumped
+    /// until the awaited result shows.
+    /// </summary>
+    static class ProgramHarness
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// Fresh stand-in devices, an empty device list and no saved program settings.
+        /// </summary>
+        public static void Reset()
+        {
+            StandInNetwork.Reset();
+            DeviceManagerSingleton.Instance.ClearDeviceList();
+            File.Delete(Path.Combine(Application.StartupPath, "UserConfig.xml"));
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            Type type = target as Type ?? target.GetType();
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Members);
+                if (field != null)
+                    return (T)field.GetValue(target is Type ? null : target);
+                PropertyInfo property = type.GetProperty(name, Members);
+                if (property != null)
+                    return (T)property.GetValue(target is Type ? null : target);
+            }
+            throw new MissingMemberException(target.GetType().Name, name);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo method = target.GetType().GetMethods(Members).First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            try
+            {
+                return method.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Pumps the message loop until the condition holds; false when it does not within the time.
+        /// </summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds = 8000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            PumpUntil(() => false, milliseconds);
+        }
+
+        /// <summary>
+        /// Runs an action that opens modal dialogs (message boxes, forms shown with ShowDialog):
+        /// each dialog that opens is handed to the handler, which acts on it and may close it;
+        /// one still open afterwards is closed. The texts of the dialogs are returned.
+        /// </summary>
+        public static List<string> WithDialogs(Action action, Action<Form> handler = null)
+        {
+            var texts = new List<string>();
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new System.Windows.Forms.Timer() { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (seen.Contains(form) || !form.Visible)
+                        continue;
+                    seen.Add(form);
+                    texts.Add(DialogText(form));
+                    handler?.Invoke(form);
+                    if (!form.IsDisposed && form.Visible && form.Modal)
+                        form.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        /// <summary>
+        /// The title and every label of a dialog, for a message box its message.
+        /// </summary>
+        public static string DialogText(Form form)
+        {
+            var texts = new List<string> { form.Text };
+            var stack = new Stack<Control>(form.Controls.Cast<Control>());
+            while (stack.Count > 0)
+            {
+                Control control = stack.Pop();
+                if (!(control is TextBoxBase))
+                    texts.Add(control.Text);
+                foreach (Control child in control.Controls)
+                    stack.Push(child);
+            }
+            string message = form.GetType().GetField("msgbox_text", Members)?.GetValue(form) as string;
+            if (message != null)
+                texts.Add(message);
+            return string.Join(" | ", texts.Where(t => !string.IsNullOrEmpty(t)));
+        }
+    }
+}
