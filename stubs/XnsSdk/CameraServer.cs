@@ -18,11 +18,12 @@ namespace XnsSdkStandIn
     {
         private readonly StandInDevice _device;
         private readonly List<TcpListener> _listeners = new List<TcpListener>();
-        private readonly string _nonce = Guid.NewGuid().ToString("N");
+        private readonly string _nonce;
 
         public CameraServer(StandInDevice device)
         {
             _device = device;
+            _nonce = Md5(device.Mac + device.Serial);
         }
 
         public void Start()

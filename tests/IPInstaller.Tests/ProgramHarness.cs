@@ -94,6 +94,7 @@ namespace IPInstaller.Tests
         public static List<string> WithDialogs(Action action, Action<Form> handler = null)
         {
             var texts = new List<string>();
+            Exception failure = null;
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var timer = new System.Windows.Forms.Timer() { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -104,9 +105,23 @@ namespace IPInstaller.Tests
                         continue;
                     seen.Add(form);
                     texts.Add(DialogText(form));
-                    handler?.Invoke(form);
-                    if (!form.IsDisposed && form.Visible && form.Modal)
-                        form.Close();
+                    // The handler runs after this tick, so that a dialog it opens in turn meets
+                    // the next ticks.
+                    Form dialog = form;
+                    dialog.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            if (failure == null)
+                                handler?.Invoke(dialog);
+                        }
+                        catch (Exception exception)
+                        {
+                            failure = exception;
+                        }
+                        if (!dialog.IsDisposed && dialog.Visible && dialog.Modal)
+                            dialog.Close();
+                    }));
                 }
             };
             timer.Start();
@@ -119,7 +134,18 @@ namespace IPInstaller.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            if (failure != null)
+                throw new Exception("A dialog's handler failed", failure);
             return texts;
+        }
+
+        /// <summary>
+        /// Clicks the button of a dialog or message box that carries this text.
+        /// </summary>
+        public static void Answer(Form dialog, string text)
+        {
+            Button button = dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == text);
+            button.PerformClick();
         }
 
         /// <summary>
@@ -141,6 +167,64 @@ namespace IPInstaller.Tests
             if (message != null)
                 texts.Add(message);
             return string.Join(" | ", texts.Where(t => !string.IsNullOrEmpty(t)));
+        }
+    }
+}
+
+namespace IPInstaller.Tests
+{
+    using IP_Installer;
+
+    /// <summary>
+    /// The main window as the program opens it, shown so that its SDK events and the devices'
+    /// callbacks reach it.
+    /// </summary>
+    sealed class MainWindow : IDisposable
+    {
+        public readonly MainForm Form;
+
+        public MainWindow()
+        {
+            ProgramHarness.Reset();
+            Form = new MainForm();
+            Form.Show();
+        }
+
+        public ListView List
+        {
+            get { return ProgramHarness.Get<ListView>(Form, "listViewDevice"); }
+        }
+
+        public ListViewItem Row(string model)
+        {
+            return List.Items.Cast<ListViewItem>().FirstOrDefault(i => i.SubItems["Device"].Text == model);
+        }
+
+        public string Status(string model)
+        {
+            ListViewItem row = Row(model);
+            return row == null ? null : row.SubItems["Status"].Text;
+        }
+
+        /// <summary>
+        /// Search, until every stand-in device is listed and the cameras have answered.
+        /// </summary>
+        public void Search()
+        {
+            ProgramHarness.Click(Form, "buttonSearch");
+            Assert.True(ProgramHarness.PumpUntil(() => List.Items.Count == StandInNetwork.Devices.Count
+                && List.Items.Cast<ListViewItem>().All(i => i.SubItems["Status"].Text != "Ready" || i.SubItems["Device"].Text == "SRN-1000")));
+        }
+
+        public void Check(params string[] models)
+        {
+            foreach (ListViewItem item in List.Items)
+                item.Checked = models.Contains(item.SubItems["Device"].Text);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
         }
     }
 }
