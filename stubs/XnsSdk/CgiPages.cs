@@ -50,8 +50,8 @@ namespace XnsSdkStandIn
                     case "/cgi-bin/about.cgi?capability&view":
                         return Capability(device);
                     case "/cgi-bin/basic.cgi?ip&view":
-                        return Lines("rtsp_port:" + device.RtspPort, "MAC:" + ColonMac(device.Mac), "sm:" + PrefixLength(device.Subnet),
-                            "gw:" + device.Gateway);
+                        return Lines("rtsp_port:" + device.RtspPort, "MAC:" + ColonMac(device.Mac), "gw:" + device.Gateway,
+                            "sm:" + PrefixLength(device.Subnet));
                     case "/cgi-bin/basic.cgi?ip&apply":
                         device.RtspPort = int.Parse(Get(query, "rtsp_port"));
                         return Text("OK");

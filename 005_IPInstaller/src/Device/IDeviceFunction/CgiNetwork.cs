@@ -197,8 +197,6 @@ namespace IP_Installer.Device.IDeviceFunction
                             _device.MacAddress = line.Substring("MAC:".Length);
                         if (line.Contains("gw:"))
                             _device.Gateway = line.Substring("gw:".Length);
-                        if (line.Contains("gw:"))
-                            _device.Port = Convert.ToInt32(line.Substring("gw:".Length));
                         if (line.Contains("sm:"))
                         {
                             string subnetMask = "";
