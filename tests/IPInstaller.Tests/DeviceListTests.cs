@@ -27,7 +27,7 @@ namespace IPInstaller.Tests
                 Assert.Equal("2.10_180412", camera.SubItems["FirmwareVersion"].Text);
                 Assert.Equal("QA11C0011", camera.SubItems["SerialNumber"].Text);
                 TreeView tree = Get<TreeView>(main.Form, "treeViewDevice");
-                Assert.True(PumpUntil(() => tree.Nodes[0].Text == "All Devices(4)" && tree.Nodes[0].Nodes[0].Nodes[0].Text == "Login OK(3)"));
+                Assert.True(PumpUntil(() => tree.Nodes[0].Text == "All Devices(5)" && tree.Nodes[0].Nodes[0].Nodes[0].Text == "Login OK(3)"));
             }
         }
 
@@ -114,11 +114,11 @@ namespace IPInstaller.Tests
                 TreeView tree = Get<TreeView>(main.Form, "treeViewDevice");
                 TreeNode nvr = tree.Nodes[0].Nodes[1];
                 Call(main.Form, "treeViewDevice_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(nvr, MouseButtons.Left, 1, 0, 0));
-                Assert.Equal(new[] { "SRN-1000" }, main.List.Items.Cast<ListViewItem>().Select(i => i.SubItems["Device"].Text));
+                Assert.Equal(new[] { "QRN-410", "SRN-1000" }, main.List.Items.Cast<ListViewItem>().Select(i => i.SubItems["Device"].Text).OrderBy(m => m));
 
                 Call(main.Form, "treeViewDevice_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0], MouseButtons.Left, 1, 0, 0));
                 Call(main.Form, "listViewDevice_ColumnClick", main.List, new ColumnClickEventArgs(0));
-                Assert.Equal(4, main.List.CheckedItems.Count);
+                Assert.Equal(5, main.List.CheckedItems.Count);
                 int ipColumn = main.List.Items[0].SubItems.IndexOfKey("IpAddress");
                 Call(main.Form, "listViewDevice_ColumnClick", main.List, new ColumnClickEventArgs(ipColumn));
                 string[] ips = main.List.Items.Cast<ListViewItem>().Select(i => i.SubItems["IpAddress"].Text).ToArray();
@@ -129,7 +129,7 @@ namespace IPInstaller.Tests
                 Assert.Null(main.Row("QNO-7082"));
                 RemoteDevice removed;
                 Assert.Equal(FunctionErrorCode.DeviceNotFound, DeviceManagerSingleton.Instance.GetDevice("02:A4:C8:00:00:12", out removed));
-                Assert.Equal("All Devices(3)", tree.Nodes[0].Text);
+                Assert.Equal("All Devices(4)", tree.Nodes[0].Text);
             }
         }
 
@@ -149,7 +149,7 @@ namespace IPInstaller.Tests
 
             RemoteDevice refused = RemoteDevice.DeviceFactory("device_ipcam2.dll");
             refused.IpAddress = "127.0.0.11";
-            refused.HttpPort = 8011;
+            refused.HttpPort = 8080;
             refused.Password = "wrong";
             refused.LoginAsync((device, message, arg) => result = message);
             Assert.True(PumpUntil(() => result != null));

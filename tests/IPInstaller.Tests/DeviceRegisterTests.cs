@@ -32,7 +32,7 @@ namespace IPInstaller.Tests
             {
                 WithDialogs(() => Click(main.Form, "buttonDeviceRegister"), dialog =>
                 {
-                    Register((DeviceRegister)dialog, "Quavilor Network Camera/Encoder", "127.0.0.11", "127.0.0.12", "8011", "4520");
+                    Register((DeviceRegister)dialog, "Quavilor Network Camera/Encoder", "127.0.0.10", "127.0.0.11", "8080", "4520");
                     PumpUntil(() => main.Status("QNV-6012") == "Login OK");
                     Pump(1500);
                 });
@@ -55,7 +55,7 @@ namespace IPInstaller.Tests
             {
                 WithDialogs(() => Click(main.Form, "buttonDeviceRegister"), dialog =>
                 {
-                    Register((DeviceRegister)dialog, "Quavilor NVR", "127.0.0.14", "127.0.0.15", "8014", "4530");
+                    Register((DeviceRegister)dialog, "Quavilor NVR", "127.0.0.14", "127.0.0.15", "8080", "4530");
                     PumpUntil(() => main.Status("SRN-1000") == "Login OK");
                     Pump(500);
                 });
@@ -73,7 +73,7 @@ namespace IPInstaller.Tests
                 var texts = WithDialogs(() => Click(main.Form, "buttonDeviceRegister"), dialog =>
                 {
                     if (dialog is DeviceRegister)
-                        Register((DeviceRegister)dialog, "Quavilor NVR", "...", "...", "8014", "4530");
+                        Register((DeviceRegister)dialog, "Quavilor NVR", "...", "...", "8080", "4530");
                 });
                 Assert.Contains(texts, t => t.Contains("Please Input Start IP Address"));
                 Assert.Empty(main.List.Items);

@@ -213,7 +213,7 @@ namespace IPInstaller.Tests
         {
             ProgramHarness.Click(Form, "buttonSearch");
             Assert.True(ProgramHarness.PumpUntil(() => List.Items.Count == StandInNetwork.Devices.Count
-                && List.Items.Cast<ListViewItem>().All(i => i.SubItems["Status"].Text != "Ready" || i.SubItems["Device"].Text == "SRN-1000")));
+                && StandInNetwork.Devices.Where(d => !d.IsNvr).All(d => Status(d.Model) != "Ready")));
         }
 
         public void Check(params string[] models)
