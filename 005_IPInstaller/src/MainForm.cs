@@ -364,6 +364,7 @@ namespace IP_Installer
             // Restore progress and status events are routed to _configExport.
             _configExport = new ConfigExport_Form(this.listViewDevice);
             _configExport.ShowDialog();
+            _configExport = null;
         }
 
         void Button_ConfigEditor_Click(object sender, EventArgs e)

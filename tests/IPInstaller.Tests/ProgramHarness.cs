@@ -91,14 +91,20 @@ namespace IPInstaller.Tests
         /// each dialog that opens is handed to the handler, which acts on it and may close it;
         /// one still open afterwards is closed. The texts of the dialogs are returned.
         /// </summary>
+        private static int _dialogLevel;
+
         public static List<string> WithDialogs(Action action, Action<Form> handler = null)
         {
             var texts = new List<string>();
             Exception failure = null;
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            int level = ++_dialogLevel;
             var timer = new System.Windows.Forms.Timer() { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
+                // A nested call answers the dialogs that open while it runs.
+                if (level != _dialogLevel)
+                    return;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (seen.Contains(form) || !form.Visible)
@@ -131,6 +137,7 @@ namespace IPInstaller.Tests
             }
             finally
             {
+                _dialogLevel--;
                 timer.Stop();
                 timer.Dispose();
             }
@@ -146,6 +153,24 @@ namespace IPInstaller.Tests
         {
             Button button = dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == text);
             button.PerformClick();
+        }
+
+        /// <summary>
+        /// Answers an open or save file dialog with a path.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            var controls = new List<Control>();
+            var stack = new Stack<Control>(dialog.Controls.Cast<Control>());
+            while (stack.Count > 0)
+            {
+                Control control = stack.Pop();
+                controls.Add(control);
+                foreach (Control child in control.Controls)
+                    stack.Push(child);
+            }
+            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
         }
 
         /// <summary>

@@ -2,13 +2,14 @@ namespace IP_Installer.Device
 {
     /// <summary>
     /// Result of every device function. SUCCESS and NO_ERROR are other names of Success: callers
-    /// compare against any of the three.
+    /// compare against any of the three. Declared in this order, the name of the value (ToString,
+    /// shown to users and compared with "Success") is Success.
     /// </summary>
     public enum FunctionErrorCode
     {
+        SUCCESS = 0,
+        NO_ERROR = 0,
         Success = 0,
-        SUCCESS = Success,
-        NO_ERROR = Success,
         Fail,
         NoSupport,
         NotConnect,
