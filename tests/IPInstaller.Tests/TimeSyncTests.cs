@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IP_Installer;
+using XnsSdkStandIn;
+using Xunit;
+using static IPInstaller.Tests.ProgramHarness;
+
+namespace IPInstaller.Tests
+{
+    public class TimeSyncTests
+    {
+        /// <summary>
+        /// Time Sync of the checked cameras as the dialog is set up by the step; the results of
+        /// the rows.
+        /// </summary>
+        private static string[] Sync(MainWindow main, Action<Form> setUp)
+        {
+            string[] results = null;
+            WithDialogs(() => Click(main.Form, "buttonTimeSync"), dialog =>
+            {
+                if (dialog is SystemTimeSetup_Form)
+                {
+                    ListView rows = Get<ListView>(dialog, "listViewDevice");
+                    setUp(dialog);
+                    Click(dialog, "buttonStartStop");
+                    PumpUntil(() => rows.Items.Cast<ListViewItem>().All(i => i.SubItems["Status"].Text != ""));
+                    results = rows.Items.Cast<ListViewItem>().Select(i => i.SubItems["Status"].Text).ToArray();
+                }
+            });
+            return results;
+        }
+
+        [Fact]
+        public void TwoCamerasAreSetToAManualTime()
+        {
+            using (var main = new MainWindow())
+            {
+                main.Search();
+                main.Check("QNV-6012", "QNO-7082", "QNC-1100", "SRN-1000");
+                var manual = new DateTime(2030, 5, 17, 8, 30, 0);
+                string[] results = Sync(main, dialog =>
+                {
+                    Get<RadioButton>(dialog, "radioButtonManual").Checked = true;
+                    Get<DateTimePicker>(dialog, "dateTimePickerManualDate").Value = manual.Date;
+                    Get<DateTimePicker>(dialog, "dateTimePickerManualTime").Value = manual;
+                    Get<CheckBox>(dialog, "checkBoxTimeZone").Checked = false;
+                });
+                Assert.Equal(new[] { "Success", "Success" }, results);
+                foreach (StandInDevice camera in StandInNetwork.Devices.Where(d => d.Kind == "device_ipcam2"))
+                {
+                    Assert.InRange((camera.Clock - manual).TotalSeconds, 0, 60);
+                }
+            }
+        }
+
+        [Fact]
+        public void AZoneTheCameraDoesNotListIsNotSupported()
+        {
+            using (var main = new MainWindow())
+            {
+                main.Search();
+                main.Check("QNV-6012");
+                string[] results = Sync(main, dialog =>
+                {
+                    Get<CheckBox>(dialog, "checkBoxTimeZone").Checked = true;
+                    ComboBox zones = Get<ComboBox>(dialog, "comboBoxTimeZone");
+                    zones.SelectedIndex = TimeZoneInfo.GetSystemTimeZones().Select(z => z.Id).ToList().IndexOf("Asia/Kolkata");
+                });
+                Assert.Equal(new[] { "Not supported" }, results);
+                Assert.Equal(TimeSpan.Zero, StandInNetwork.Devices.First(d => d.Model == "QNV-6012").ClockOffset);
+            }
+        }
+    }
+}
