@@ -23,6 +23,15 @@ namespace IPInstaller.Tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>
+        /// The stand-in Windows programs of stubs/bin are on PATH, as the start command puts them.
+        /// </summary>
+        static ProgramHarness()
+        {
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "bin"));
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>
         /// Fresh stand-in devices, an empty device list and no saved program settings.
         /// </summary>
         public static void Reset()
