@@ -10,16 +10,8 @@ namespace IP_Installer
     /// Advance Setup: sends a CGI command line to the checked Login OK cameras, or asks them for
     /// their profile access and current users, and shows each device's result and reply.
     /// </summary>
-    public class AdvanceForm : Form
+    public class AdvanceForm : CameraSetupForm
     {
-        private const int RESULT_INDEX = 3;
-        private DeviceManagerSingleton _deviceManager = DeviceManagerSingleton.Instance;
-
-        private System.Windows.Forms.ListView ListView_Device;
-        private System.Windows.Forms.ColumnHeader columnDevice;
-        private System.Windows.Forms.ColumnHeader columnIpaddress;
-        private System.Windows.Forms.ColumnHeader columnMacaddress;
-        private System.Windows.Forms.ColumnHeader columnResult;
         private System.Windows.Forms.TextBox TextBox_Command;
         private System.Windows.Forms.Button Button_Send;
         private System.Windows.Forms.Button Button_ProfileAccess;
@@ -31,28 +23,13 @@ namespace IP_Installer
         {
             InitializeComponent();
             TranslateFormLanguage();
-            RemoteDevice device;
-            foreach (ListViewItem item in listViewFromMain.CheckedItems)
-            {
-                if (_deviceManager.GetDevice(item.SubItems["MacAddress"].Text, out device, Form_Type.ADVANCE) == FunctionErrorCode.Success
-                    && device.LoginStatus.Equals(DeviceLoginStatus.Ok) && device.DeviceProtocol.Equals(DeviceProtocolType.device_ipcam2))
-                {
-                    ListViewItem row = new ListViewItem(new string[] { device.DeviceName, device.IpAddress, device.MacAddress, "-" });
-                    row.Tag = device;
-                    ListView_Device.Items.Add(row);
-                }
-            }
+            ListCheckedCameras(listViewFromMain, Form_Type.ADVANCE);
         }
 
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
-            this.ListView_Device = new System.Windows.Forms.ListView();
-            this.columnDevice = new System.Windows.Forms.ColumnHeader();
-            this.columnIpaddress = new System.Windows.Forms.ColumnHeader();
-            this.columnMacaddress = new System.Windows.Forms.ColumnHeader();
-            this.columnResult = new System.Windows.Forms.ColumnHeader();
             this.TextBox_Command = new System.Windows.Forms.TextBox();
             this.Button_Send = new System.Windows.Forms.Button();
             this.Button_ProfileAccess = new System.Windows.Forms.Button();
@@ -60,29 +37,6 @@ namespace IP_Installer
             this.TextBox_Reply = new System.Windows.Forms.TextBox();
             this.Button_Close = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // ListView_Device
-            // 
-            this.ListView_Device.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnDevice,
-            this.columnIpaddress,
-            this.columnMacaddress,
-            this.columnResult});
-            this.ListView_Device.FullRowSelect = true;
-            this.ListView_Device.GridLines = true;
-            this.ListView_Device.Location = new System.Drawing.Point(12, 12);
-            this.ListView_Device.Name = "ListView_Device";
-            this.ListView_Device.Size = new System.Drawing.Size(560, 150);
-            this.ListView_Device.UseCompatibleStateImageBehavior = false;
-            this.ListView_Device.View = System.Windows.Forms.View.Details;
-            this.columnDevice.Text = "Device";
-            this.columnDevice.Width = 120;
-            this.columnIpaddress.Text = "IP Address";
-            this.columnIpaddress.Width = 110;
-            this.columnMacaddress.Text = "MAC Address";
-            this.columnMacaddress.Width = 130;
-            this.columnResult.Text = "Result";
-            this.columnResult.Width = 180;
             // 
             // TextBox_Command
             // 
@@ -137,7 +91,6 @@ namespace IP_Installer
             this.AcceptButton = this.Button_Send;
             this.CancelButton = this.Button_Close;
             this.ClientSize = new System.Drawing.Size(584, 438);
-            this.Controls.Add(this.ListView_Device);
             this.Controls.Add(this.TextBox_Command);
             this.Controls.Add(this.Button_Send);
             this.Controls.Add(this.Button_ProfileAccess);
@@ -159,46 +112,35 @@ namespace IP_Installer
         private void Button_Send_Click(object sender, EventArgs e)
         {
             TextBox_Reply.Clear();
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                ((RemoteDevice)row.Tag).SetCommandLine(TextBox_Command.Text, UpdateResult);
+                device.SetCommandLine(TextBox_Command.Text, UpdateResult);
             }
         }
 
         private void Button_ProfileAccess_Click(object sender, EventArgs e)
         {
             TextBox_Reply.Clear();
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                ((RemoteDevice)row.Tag).GetProfileAccess(UpdateResult);
+                device.GetProfileAccess(UpdateResult);
             }
         }
 
         private void Button_CurrentUsers_Click(object sender, EventArgs e)
         {
             TextBox_Reply.Clear();
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                ((RemoteDevice)row.Tag).GetCurrentUsers(UpdateResult);
+                device.GetCurrentUsers(UpdateResult);
             }
         }
 
         /// <summary>
-        /// The device functions call back on pool threads; the row and the reply are updated on the
-        /// UI thread.
+        /// Each device's reply follows its result.
         /// </summary>
-        private void UpdateResult(RemoteDevice device, string resultMessage, object arg)
+        protected override void ShowResult(RemoteDevice device, string resultMessage)
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new IDeviceFunction.DeviceStatusCallback(UpdateResult), device, resultMessage, arg);
-                return;
-            }
-            foreach (ListViewItem row in ListView_Device.Items)
-            {
-                if (row.Tag == device)
-                    row.SubItems[RESULT_INDEX].Text = MultilingualOperation.GetTransText(resultMessage);
-            }
             TextBox_Reply.AppendText("[" + device.IpAddress + "] " + MultilingualOperation.GetTransText(resultMessage) + "\r\n"
                 + device.CommandResult + "\r\n");
         }
@@ -206,10 +148,6 @@ namespace IP_Installer
         private void TranslateFormLanguage()
         {
             this.Text = MultilingualOperation.GetTransText("Advance Setup");
-            columnDevice.Text = MultilingualOperation.GetTransText("Device");
-            columnIpaddress.Text = MultilingualOperation.GetTransText("IP Address");
-            columnMacaddress.Text = MultilingualOperation.GetTransText("MAC Address");
-            columnResult.Text = MultilingualOperation.GetTransText("Result");
             Button_Close.Text = MultilingualOperation.GetTransText("Close");
         }
     }

@@ -10,16 +10,8 @@ namespace IP_Installer
     /// Device Setup: the BNC video output of the checked Login OK cameras (read and set), and their
     /// restart and factory resets. Each device's result is shown on its row.
     /// </summary>
-    public class DeviceSetupAdvance_Form : Form
+    public class DeviceSetupAdvance_Form : CameraSetupForm
     {
-        private const int RESULT_INDEX = 3;
-        private DeviceManagerSingleton _deviceManager = DeviceManagerSingleton.Instance;
-
-        private System.Windows.Forms.ListView ListView_Device;
-        private System.Windows.Forms.ColumnHeader columnDevice;
-        private System.Windows.Forms.ColumnHeader columnIpaddress;
-        private System.Windows.Forms.ColumnHeader columnMacaddress;
-        private System.Windows.Forms.ColumnHeader columnResult;
         private System.Windows.Forms.GroupBox GroupBox_Camera;
         private System.Windows.Forms.CheckBox CheckBox_BNC;
         private System.Windows.Forms.Button Button_GetCamera;
@@ -34,28 +26,13 @@ namespace IP_Installer
         {
             InitializeComponent();
             TranslateFormLanguage();
-            RemoteDevice device;
-            foreach (ListViewItem item in listViewFromMain.CheckedItems)
-            {
-                if (_deviceManager.GetDevice(item.SubItems["MacAddress"].Text, out device, Form_Type.VIDEO_SETUP) == FunctionErrorCode.Success
-                    && device.LoginStatus.Equals(DeviceLoginStatus.Ok) && device.DeviceProtocol.Equals(DeviceProtocolType.device_ipcam2))
-                {
-                    ListViewItem row = new ListViewItem(new string[] { device.DeviceName, device.IpAddress, device.MacAddress, "-" });
-                    row.Tag = device;
-                    ListView_Device.Items.Add(row);
-                }
-            }
+            ListCheckedCameras(listViewFromMain, Form_Type.VIDEO_SETUP);
         }
 
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
-            this.ListView_Device = new System.Windows.Forms.ListView();
-            this.columnDevice = new System.Windows.Forms.ColumnHeader();
-            this.columnIpaddress = new System.Windows.Forms.ColumnHeader();
-            this.columnMacaddress = new System.Windows.Forms.ColumnHeader();
-            this.columnResult = new System.Windows.Forms.ColumnHeader();
             this.GroupBox_Camera = new System.Windows.Forms.GroupBox();
             this.CheckBox_BNC = new System.Windows.Forms.CheckBox();
             this.Button_GetCamera = new System.Windows.Forms.Button();
@@ -68,29 +45,6 @@ namespace IP_Installer
             this.GroupBox_Camera.SuspendLayout();
             this.GroupBox_Reset.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // ListView_Device
-            // 
-            this.ListView_Device.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnDevice,
-            this.columnIpaddress,
-            this.columnMacaddress,
-            this.columnResult});
-            this.ListView_Device.FullRowSelect = true;
-            this.ListView_Device.GridLines = true;
-            this.ListView_Device.Location = new System.Drawing.Point(12, 12);
-            this.ListView_Device.Name = "ListView_Device";
-            this.ListView_Device.Size = new System.Drawing.Size(560, 180);
-            this.ListView_Device.UseCompatibleStateImageBehavior = false;
-            this.ListView_Device.View = System.Windows.Forms.View.Details;
-            this.columnDevice.Text = "Device";
-            this.columnDevice.Width = 120;
-            this.columnIpaddress.Text = "IP Address";
-            this.columnIpaddress.Width = 110;
-            this.columnMacaddress.Text = "MAC Address";
-            this.columnMacaddress.Width = 130;
-            this.columnResult.Text = "Result";
-            this.columnResult.Width = 180;
             // 
             // GroupBox_Camera
             // 
@@ -153,7 +107,6 @@ namespace IP_Installer
             // 
             this.CancelButton = this.Button_Close;
             this.ClientSize = new System.Drawing.Size(584, 366);
-            this.Controls.Add(this.ListView_Device);
             this.Controls.Add(this.GroupBox_Camera);
             this.Controls.Add(this.GroupBox_Reset);
             this.Controls.Add(this.Button_Close);
@@ -173,17 +126,16 @@ namespace IP_Installer
 
         private void Button_GetCamera_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                ((RemoteDevice)row.Tag).GetAdjustCamera(UpdateResult);
+                device.GetAdjustCamera(UpdateResult);
             }
         }
 
         private void Button_SetCamera_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                RemoteDevice device = (RemoteDevice)row.Tag;
                 device.ProfileData.IsBNCOn = CheckBox_BNC.Checked;
                 device.ProfileData.IsActivate |= EnumVideoSetupActivate.BNC_ON_OFF;
                 device.SetAdjustCamera(UpdateResult);
@@ -198,9 +150,8 @@ namespace IP_Installer
             Button button = (Button)sender;
             if (MessageBox.Show(button.Text + "?", MultilingualOperation.GetTransText("Warning"), MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            foreach (ListViewItem row in ListView_Device.Items)
+            foreach (RemoteDevice device in Cameras)
             {
-                RemoteDevice device = (RemoteDevice)row.Tag;
                 if (button == Button_Restart)
                     device.SetRestart(UpdateResult);
                 else if (button == Button_FactoryResetExceptNetwork)
@@ -210,30 +161,9 @@ namespace IP_Installer
             }
         }
 
-        /// <summary>
-        /// The device functions call back on pool threads; the row is updated on the UI thread.
-        /// </summary>
-        private void UpdateResult(RemoteDevice device, string resultMessage, object arg)
-        {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new IDeviceFunction.DeviceStatusCallback(UpdateResult), device, resultMessage, arg);
-                return;
-            }
-            foreach (ListViewItem row in ListView_Device.Items)
-            {
-                if (row.Tag == device)
-                    row.SubItems[RESULT_INDEX].Text = MultilingualOperation.GetTransText(resultMessage);
-            }
-        }
-
         private void TranslateFormLanguage()
         {
             this.Text = MultilingualOperation.GetTransText("Device Setup");
-            columnDevice.Text = MultilingualOperation.GetTransText("Device");
-            columnIpaddress.Text = MultilingualOperation.GetTransText("IP Address");
-            columnMacaddress.Text = MultilingualOperation.GetTransText("MAC Address");
-            columnResult.Text = MultilingualOperation.GetTransText("Result");
             Button_SetCamera.Text = MultilingualOperation.GetTransText("Apply");
             Button_Close.Text = MultilingualOperation.GetTransText("Close");
         }
