@@ -116,6 +116,25 @@ namespace IPInstaller.Tests
         }
 
         [Fact]
+        public void ACameraAnswersAStatusUpdateAfterThreeRestores()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "restore-three.bin");
+            using (var main = new MainWindow())
+            {
+                main.Search();
+                StandInDevice lobby = StandIn("QNV-6012");
+                File.WriteAllText(file, lobby.BackupSettings());
+                main.Check("QNV-6012");
+                for (int i = 0; i < 3; i++)
+                    Assert.Equal(new[] { "Success" }, Restore(main, new Dictionary<string, string> { { "QNV-6012", file } }));
+                lobby.Firmware = "2.11_190101";
+                Click(main.Form, "buttonRefresh");
+                Assert.True(PumpUntil(() => main.Row("QNV-6012").SubItems["FirmwareVersion"].Text == "2.11_190101"));
+                Assert.Equal("Login OK", main.Status("QNV-6012"));
+            }
+        }
+
+        [Fact]
         public void AFileThatIsNoBackupFailsOnTheNvrsRow()
         {
             string file = Path.Combine(Path.GetTempPath(), "restore.dat");

@@ -29,7 +29,7 @@ namespace IP_Installer.Device.IDeviceFunction
 			string strResult = "";
 			try
 			{
-				(result.AsyncState as HttpWebRequest).EndGetResponse(result);
+				(result.AsyncState as HttpWebRequest).EndGetResponse(result).Close();
 			}
 			catch (WebException e)
 			{
