@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using IP_Installer;
@@ -45,6 +46,26 @@ namespace IPInstaller.Tests
                 Assert.Equal("127.0.0.1", camera.Gateway);
                 Assert.Equal("255.255.255.0", camera.SubnetMask);
                 Assert.Equal(4520, camera.Port);
+            }
+        }
+
+        [Fact]
+        public void RegisteringOverListedCamerasKeepsThemAndTheNextSearchFindsThemAgain()
+        {
+            using (var main = new MainWindow())
+            {
+                main.Search();
+                Func<string[]> rows = () => main.List.Items.Cast<ListViewItem>()
+                    .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+                string[] listed = rows();
+                WithDialogs(() => Click(main.Form, "buttonDeviceRegister"), dialog =>
+                {
+                    Register((DeviceRegister)dialog, "Quavilor Network Camera/Encoder", "127.0.0.10", "127.0.0.12", "8080", "4520");
+                    Pump(2500);
+                });
+                Assert.Equal(listed, rows());
+                main.Search();
+                Assert.Equal(listed, rows());
             }
         }
 

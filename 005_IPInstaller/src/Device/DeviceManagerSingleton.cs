@@ -240,11 +240,6 @@ namespace IP_Installer.Device
             tmpRemoteDevice.MacAddress = macName;
             try
             {
-                if (_deviceList.ContainsKey(tmpRemoteDevice.MacAddress) && !_deviceList[tmpRemoteDevice.MacAddress].IpAddress.Equals(tmpRemoteDevice.IpAddress))
-                {
-                    //device LIst 와 찾은 Mac의 IP가 다른경우 변경된 주소로 System refrsh 해줌
-                    _deviceList[tmpRemoteDevice.MacAddress] = tmpRemoteDevice;
-                }
                 _deviceList.Add(tmpRemoteDevice.MacAddress, tmpRemoteDevice);
                 refDevice = tmpRemoteDevice;
                 return FunctionErrorCode.Success;
@@ -257,7 +252,6 @@ namespace IP_Installer.Device
             }
             catch (ArgumentException)
             {
-                _deviceList[tmpRemoteDevice.MacAddress] = tmpRemoteDevice;
                 refDevice = null;
                 return FunctionErrorCode.AlreadyExist;
             }
