@@ -284,7 +284,8 @@ namespace IP_Installer
         }
 
         /// <summary>
-        /// A new profile is sent with every field of the form.
+        /// A new profile is sent with every field of the form that its codec has: MJPEG has no
+        /// bit-rate control, encoding priority or GOP size.
         /// </summary>
         private void Button_Add_Click(object sender, EventArgs e)
         {
@@ -294,8 +295,10 @@ namespace IP_Installer
             StoreFields(device.ProfileData);
             device.ProfileData.IsActivate = EnumVideoSetupActivate.PROFILE_NAME | EnumVideoSetupActivate.CODEC
                 | EnumVideoSetupActivate.RESOLUTION | EnumVideoSetupActivate.FRAMERATE | EnumVideoSetupActivate.BITRATE
-                | EnumVideoSetupActivate.BITRATECONTROL | EnumVideoSetupActivate.COMPRESSION | EnumVideoSetupActivate.ENCODIGN_PRIORITY
-                | EnumVideoSetupActivate.GOP_SIZE;
+                | EnumVideoSetupActivate.COMPRESSION;
+            if (device.ProfileData.CodecType != ENCODING_TYPE.MJPEG)
+                device.ProfileData.IsActivate |= EnumVideoSetupActivate.BITRATECONTROL | EnumVideoSetupActivate.ENCODIGN_PRIORITY
+                    | EnumVideoSetupActivate.GOP_SIZE;
             device.AddVideoInfo((int)Numeric_ProfileNumber.Value, TextBox_ProfileName.Text, (int)device.ProfileData.CodecType, UpdateResult);
         }
 

@@ -63,7 +63,7 @@ namespace IPInstaller.Tests
         }
 
         [Fact]
-        public void AProfileIsAddedAndDeleted()
+        public void AnMjpegProfileIsAddedWithTheValuesEnteredAndDeleted()
         {
             using (var main = new MainWindow())
             {
@@ -75,10 +75,14 @@ namespace IPInstaller.Tests
                     Assert.Equal("Success", Press(dialog, "Button_Get"));
                     Get<NumericUpDown>(dialog, "Numeric_ProfileNumber").Value = 3;
                     Get<TextBox>(dialog, "TextBox_ProfileName").Text = "Night";
-                    Get<ComboBox>(dialog, "ComboBox_Codec").SelectedItem = "H264";
+                    Get<ComboBox>(dialog, "ComboBox_Codec").SelectedItem = "MJPEG";
+                    Get<NumericUpDown>(dialog, "Numeric_Framerate").Value = 5;
                     Assert.Equal("Success", Press(dialog, "Button_Add"));
-                    Assert.Equal("Night", camera.Profiles[3]["profile_name"]);
-                    Assert.Equal("2", camera.Profiles[3]["encoding_type"]);
+                    Get<NumericUpDown>(dialog, "Numeric_Framerate").Value = 1;
+                    Assert.Equal("Success", Press(dialog, "Button_Get"));
+                    Assert.Equal("Night", Get<TextBox>(dialog, "TextBox_ProfileName").Text);
+                    Assert.Equal(5, Get<NumericUpDown>(dialog, "Numeric_Framerate").Value);
+                    Assert.Equal(10, Get<NumericUpDown>(dialog, "Numeric_Compression").Value);
                     Assert.Equal("Delete", Press(dialog, "Button_Delete"));
                     Assert.False(camera.Profiles.ContainsKey(3));
                 });
