@@ -54,7 +54,10 @@ namespace IPInstaller.Tests
                     if (dialog is Multi_AssignIPAddress_Form)
                     {
                         Get<RadioButton>(dialog, "RadioButton_IPManual").PerformClick();
-                        Get<Control>(dialog, "CustomTextBox_StartIP").Text = "127.0.0.31";
+                        TextBox startIP = Get<CustomControls.CustomIPInputBox>(dialog, "CustomTextBox_StartIP").TxtIPBox;
+                        startIP.SelectAll();
+                        foreach (char key in "127.0.0.31")
+                            Call(startIP, "OnKeyPress", new KeyPressEventArgs(key));
                         Click(dialog, "Button_Simulate");
                         rows = Get<ListView>(dialog, "listViewMultiIP");
                         Assert.Equal(new[] { "127.0.0.31", "127.0.0.32" }, rows.Items.Cast<ListViewItem>().Select(i => i.SubItems["NewIpAddress"].Text));
