@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 using IP_Installer.Device;
@@ -20,8 +19,6 @@ namespace IP_Installer
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             MultilingualOperation.Init();
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                RelayoutShownForms();
 
             DeviceConfig config = new DeviceConfig();
             if (config.LoadConfiguration() == FunctionErrorCode.NotFound)
@@ -38,30 +35,6 @@ namespace IP_Installer
                     return;
             }
             Application.Run(new MainForm());
-        }
-
-        /// <summary>
-        /// Mono scales a form's controls to its font after the form's Resize handlers placed them,
-        /// and moves them off the form. Each form is resized once when it shows, so that its
-        /// handlers place the controls again.
-        /// </summary>
-        private static void RelayoutShownForms()
-        {
-            HashSet<Form> laidOut = new HashSet<Form>();
-            Timer timer = new Timer() { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                laidOut.RemoveWhere(form => form.IsDisposed);
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.Visible && laidOut.Add(form))
-                    {
-                        form.Height += 1;
-                        form.Height -= 1;
-                    }
-                }
-            };
-            timer.Start();
         }
     }
 }

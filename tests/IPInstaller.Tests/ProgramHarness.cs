@@ -23,12 +23,14 @@ namespace IPInstaller.Tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>
-        /// The stand-in Windows programs of stubs/bin are on PATH, as the start command puts them.
+        /// The stand-in Windows programs of stubs/bin are on PATH, and the stand-in time-zone ids
+        /// in TZDIR, as the start command puts them.
         /// </summary>
         static ProgramHarness()
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "bin"));
             Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("TZDIR", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "zoneinfo"));
         }
 
         /// <summary>

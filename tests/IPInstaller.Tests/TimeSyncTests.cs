@@ -44,12 +44,13 @@ namespace IPInstaller.Tests
                     Get<RadioButton>(dialog, "radioButtonManual").Checked = true;
                     Get<DateTimePicker>(dialog, "dateTimePickerManualDate").Value = manual.Date;
                     Get<DateTimePicker>(dialog, "dateTimePickerManualTime").Value = manual;
-                    Get<CheckBox>(dialog, "checkBoxTimeZone").Checked = false;
+                    Get<ComboBox>(dialog, "comboBoxTimeZone").SelectedItem = "KST";
                 });
                 Assert.Equal(new[] { "Success", "Success" }, results);
                 foreach (StandInDevice camera in StandInNetwork.Devices.Where(d => d.Kind == "device_ipcam2"))
                 {
                     Assert.InRange((camera.Clock - manual).TotalSeconds, 0, 60);
+                    Assert.Equal("(GMT+09:00) Seoul", StandInNetwork.TimeZones[camera.TimeZone]);
                 }
             }
         }
@@ -61,12 +62,7 @@ namespace IPInstaller.Tests
             {
                 main.Search();
                 main.Check("QNV-6012");
-                string[] results = Sync(main, dialog =>
-                {
-                    Get<CheckBox>(dialog, "checkBoxTimeZone").Checked = true;
-                    ComboBox zones = Get<ComboBox>(dialog, "comboBoxTimeZone");
-                    zones.SelectedIndex = TimeZoneInfo.GetSystemTimeZones().Select(z => z.Id).ToList().IndexOf("Asia/Kolkata");
-                });
+                string[] results = Sync(main, dialog => Get<ComboBox>(dialog, "comboBoxTimeZone").SelectedItem = "IST");
                 Assert.Equal(new[] { "Not supported" }, results);
                 Assert.Equal(TimeSpan.Zero, StandInNetwork.Devices.First(d => d.Model == "QNV-6012").ClockOffset);
             }
