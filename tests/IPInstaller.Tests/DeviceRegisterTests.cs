@@ -11,14 +11,19 @@ namespace IPInstaller.Tests
     {
         /// <summary>
         /// Fills the register dialog and presses Register; the dialog stays open until the
-        /// awaited rows are listed.
+        /// awaited rows are listed. The start address is typed into the empty box with the caret
+        /// behind its dots, the end address over the one the start address put there.
         /// </summary>
         private static void Register(DeviceRegister dialog, string model, string start, string end, string httpPort, string devicePort)
         {
             ComboBox models = Get<ComboBox>(dialog, "comboBoxModelName");
             models.SelectedItem = model;
-            Get<Control>(dialog, "CustomTextBox_IP").Text = start;
-            Get<Control>(dialog, "CustomTextBox_IPEnd").Text = end;
+            TextBox startIP = Get<CustomControls.CustomIPInputBox>(dialog, "CustomTextBox_IP").TxtIPBox;
+            TextBox endIP = Get<CustomControls.CustomIPInputBox>(dialog, "CustomTextBox_IPEnd").TxtIPBox;
+            startIP.Select(startIP.TextLength, 0);
+            Type(startIP, start);
+            endIP.SelectAll();
+            Type(endIP, end);
             Get<TextBox>(dialog, "textBoxHttpPort").Text = httpPort;
             Get<TextBox>(dialog, "textBoxDevicePort").Text = devicePort;
             Get<TextBox>(dialog, "textBoxID").Text = "admin";

@@ -56,8 +56,7 @@ namespace IPInstaller.Tests
                         Get<RadioButton>(dialog, "RadioButton_IPManual").PerformClick();
                         TextBox startIP = Get<CustomControls.CustomIPInputBox>(dialog, "CustomTextBox_StartIP").TxtIPBox;
                         startIP.SelectAll();
-                        foreach (char key in "127.0.0.31")
-                            Call(startIP, "OnKeyPress", new KeyPressEventArgs(key));
+                        Type(startIP, "127.0.0.31");
                         Click(dialog, "Button_Simulate");
                         rows = Get<ListView>(dialog, "listViewMultiIP");
                         Assert.Equal(new[] { "127.0.0.31", "127.0.0.32" }, rows.Items.Cast<ListViewItem>().Select(i => i.SubItems["NewIpAddress"].Text));

@@ -77,6 +77,15 @@ namespace IPInstaller.Tests
         }
 
         /// <summary>
+        /// Types the keys into a text box at its caret or over its selection.
+        /// </summary>
+        public static void Type(TextBox box, string keys)
+        {
+            foreach (char key in keys)
+                Call(box, "OnKeyPress", new KeyPressEventArgs(key));
+        }
+
+        /// <summary>
         /// Pumps the message loop until the condition holds; false when it does not within the time.
         /// </summary>
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 8000)

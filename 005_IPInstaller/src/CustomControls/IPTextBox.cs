@@ -58,12 +58,15 @@ namespace CustomControls.SpecialTextBox
 
         /// <summary>
         /// A digit goes into the current part, a '.' moves the caret to the next part; either
-        /// first erases the digits of the selection.
+        /// first erases the digits of the selection. The empty address is typed from its first
+        /// part.
         /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (char.IsDigit(e.KeyChar) || e.KeyChar == '.')
             {
+                if (Text == "...")
+                    Select(0, 0);
                 Edit(SelectionStart, SelectionLength, e.KeyChar == '.' ? "" : e.KeyChar.ToString());
                 int dot = Text.IndexOf('.', SelectionStart);
                 if (e.KeyChar == '.' && dot >= 0)
