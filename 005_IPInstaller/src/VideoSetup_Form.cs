@@ -295,7 +295,8 @@ namespace IP_Installer
             StoreFields(device.ProfileData);
             device.ProfileData.IsActivate = EnumVideoSetupActivate.PROFILE_NAME | EnumVideoSetupActivate.CODEC
                 | EnumVideoSetupActivate.RESOLUTION | EnumVideoSetupActivate.FRAMERATE | EnumVideoSetupActivate.BITRATE
-                | EnumVideoSetupActivate.COMPRESSION;
+                | EnumVideoSetupActivate.COMPRESSION | EnumVideoSetupActivate.DEFAULT_PROFILE
+                | EnumVideoSetupActivate.EMAIL_FTP_PROFILE | EnumVideoSetupActivate.RECORD_PROFILE;
             if (device.ProfileData.CodecType != ENCODING_TYPE.MJPEG)
                 device.ProfileData.IsActivate |= EnumVideoSetupActivate.BITRATECONTROL | EnumVideoSetupActivate.ENCODIGN_PRIORITY
                     | EnumVideoSetupActivate.GOP_SIZE;

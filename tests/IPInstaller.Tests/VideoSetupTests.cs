@@ -77,12 +77,15 @@ namespace IPInstaller.Tests
                     Get<TextBox>(dialog, "TextBox_ProfileName").Text = "Night";
                     Get<ComboBox>(dialog, "ComboBox_Codec").SelectedItem = "MJPEG";
                     Get<NumericUpDown>(dialog, "Numeric_Framerate").Value = 5;
+                    Get<CheckBox>(dialog, "CheckBox_RecordProfile").Checked = true;
                     Assert.Equal("Success", Press(dialog, "Button_Add"));
                     Get<NumericUpDown>(dialog, "Numeric_Framerate").Value = 1;
+                    Get<CheckBox>(dialog, "CheckBox_RecordProfile").Checked = false;
                     Assert.Equal("Success", Press(dialog, "Button_Get"));
                     Assert.Equal("Night", Get<TextBox>(dialog, "TextBox_ProfileName").Text);
                     Assert.Equal(5, Get<NumericUpDown>(dialog, "Numeric_Framerate").Value);
                     Assert.Equal(10, Get<NumericUpDown>(dialog, "Numeric_Compression").Value);
+                    Assert.True(Get<CheckBox>(dialog, "CheckBox_RecordProfile").Checked);
                     Assert.Equal("Delete", Press(dialog, "Button_Delete"));
                     Assert.False(camera.Profiles.ContainsKey(3));
                 });
