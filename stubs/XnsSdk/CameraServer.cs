@@ -19,6 +19,7 @@ namespace XnsSdkStandIn
         private readonly StandInDevice _device;
         private readonly List<TcpListener> _listeners = new List<TcpListener>();
         private readonly string _nonce;
+        private int _stops;
 
         public CameraServer(StandInDevice device)
         {
@@ -46,13 +47,19 @@ namespace XnsSdkStandIn
                     listener.Stop();
                 _listeners.Clear();
                 _device.Reachable = false;
+                _stops++;
             }
         }
 
+        /// <summary>
+        /// Stops the services and starts them again after the time, unless they are stopped again
+        /// before then, as a reset of all devices or a move does.
+        /// </summary>
         public void Restart(int milliseconds)
         {
             Stop();
-            new Timer(state => { ((Timer)state).Dispose(); Start(); }).Change(milliseconds, Timeout.Infinite);
+            int stops = _stops;
+            new Timer(state => { ((Timer)state).Dispose(); lock (_listeners) if (_stops == stops) Start(); }).Change(milliseconds, Timeout.Infinite);
         }
 
         private void Listen(TcpListener listener, bool http)

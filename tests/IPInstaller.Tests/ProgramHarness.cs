@@ -24,13 +24,15 @@ namespace IPInstaller.Tests
 
         /// <summary>
         /// The stand-in Windows programs of stubs/bin are on PATH, and the stand-in time-zone ids
-        /// in TZDIR, as the start command puts them.
+        /// in TZDIR, as the start command puts them. The file dialog's Desktop, where it falls back
+        /// when the folder it remembers is gone, is a folder that exists.
         /// </summary>
         static ProgramHarness()
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "bin"));
             Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("TZDIR", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "zoneinfo"));
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", AppDomain.CurrentDomain.BaseDirectory);
         }
 
         /// <summary>
