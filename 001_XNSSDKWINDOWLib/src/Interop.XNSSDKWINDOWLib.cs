@@ -2218,10 +2218,40 @@ namespace XNSSDKWINDOWLib {
 
         public void Dispose()
         {
-            // The finalizer is run directly here, and SuppressFinalize then keeps the garbage
-            // collector from running it a second time.
-            this.Finalize();
+            // Every sink is unadvised here, and SuppressFinalize then keeps the garbage
+            // collector from running the finalizer afterwards.
+            this.ReleaseAllSinks();
             System.GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every sink helper and releases the connection point, leaving both fields null.
+        private void ReleaseAllSinks()
+        {
+            bool lockTaken = false;
+
+            try 
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null)) 
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) 
+                    {
+                        _DXnsSdkWindowEvents_SinkHelper tmpSinkHelper = ((_DXnsSdkWindowEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally 
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
     }
 }

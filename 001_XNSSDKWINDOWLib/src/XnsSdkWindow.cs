@@ -18,37 +18,4 @@ namespace XNSSDKWINDOWLib {
     [ComEventInterface(typeof(_DXnsSdkWindowEvents), typeof(_DXnsSdkWindowEvents_EventProvider))]
     public interface _DXnsSdkWindowEvents_Event {
     }
-
-    internal sealed partial class _DXnsSdkWindowEvents_EventProvider {
-
-        // Unadvises every sink still subscribed and releases the connection point. Dispose runs it.
-        public void Finalize()
-        {
-            bool lockTaken = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-                if (m_ConnectionPoint != null)
-                {
-                    foreach (_DXnsSdkWindowEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
-                    {
-                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                    }
-                    m_aEventSinkHelpers = null;
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                }
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(this);
-                }
-            }
-        }
-    }
 }
