@@ -39,7 +39,7 @@ namespace IP_Installer.Common
             string ttl = "-";
             string time = "-";
 
-            if(e.Reply.Status.Equals(IPStatus.Success))
+            if(e.Reply != null && e.Reply.Status.Equals(IPStatus.Success))
             {
                 ttl = e.Reply.Options.Ttl.ToString();
                 // One millisecond is added to the round-trip time, so a reply measured as 0 ms is
@@ -47,7 +47,7 @@ namespace IP_Installer.Common
                 time = (e.Reply.RoundtripTime + 1).ToString();
             }
             // 콜백 함수를 호출하여 뷰에서 핑 결과를 나타낸다.
-            _callback(e.UserState.ToString(), ttl, time, e.Reply.Status.ToString());
+            _callback(e.UserState.ToString(), ttl, time, e.Reply != null ? e.Reply.Status.ToString() : IPStatus.Unknown.ToString());
         }
     }
 }
