@@ -88,6 +88,18 @@ namespace IPInstaller.Tests
                 });
                 Assert.Contains(texts, t => t.Contains("IP Address and Gateway have to be on the same"));
                 Assert.Equal("127.0.0.11", StandIn("QNV-6012").Ip);
+
+                texts = WithDialogs(() => Click(main.Form, "buttonIpAssign"), dialog =>
+                {
+                    if (dialog is Single_AssignIPAddress_Form)
+                    {
+                        Get<RadioButton>(dialog, "RadioButton_IPAuto").PerformClick();
+                        Get<TextBox>(dialog, "TextBox_HTTP").Text = Get<TextBox>(dialog, "TextBox_VNP").Text;
+                        Click(dialog, "Button_OK");
+                    }
+                });
+                Assert.Contains(texts, t => t.Contains("Invalid HTTP Port & VNP Port"));
+                Assert.Equal(8080, StandIn("QNV-6012").HttpPort);
             }
         }
     }

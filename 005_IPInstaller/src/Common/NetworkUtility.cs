@@ -35,8 +35,19 @@ namespace IP_Installer.Common
 
             if (DHCP)
             {
-                msg = "";
-                return true;
+                // DHCP has no address to check, so only the port rules are applied.
+                int port;
+                if (!int.TryParse(httpPort, out port) || !int.TryParse(vnpPort, out port) ||
+                    (!type.Equals(IP_Installer.Device.DeviceProtocolType.device_nvr2) && !int.TryParse(rtspPort, out port)))
+                {
+                    msg = "Invalid Port";
+                    return false;
+                }
+                if (type.Equals(IP_Installer.Device.DeviceProtocolType.device_nvr2))
+                {
+                    return NetworkUtility.CheckValidation(null, null, null, httpPort, vnpPort, out msg);
+                }
+                return NetworkUtility.CheckValidation(null, null, null, httpPort, vnpPort, rtspPort, out msg);
             }
 
             // Address fields are checked only for static mode.
@@ -102,7 +113,7 @@ namespace IP_Installer.Common
                     return false;
             }
 
-            if (!CheckIPRange(ip, gateway, subnet, out msg))
+            if (ip != null && !CheckIPRange(ip, gateway, subnet, out msg))
             {
                 return false;
             }
@@ -161,7 +172,7 @@ namespace IP_Installer.Common
                 return false;
             }
 
-            if (!CheckIPRange(ip, gateway, subnet, out msg))
+            if (ip != null && !CheckIPRange(ip, gateway, subnet, out msg))
             {
                 return false;
             }
