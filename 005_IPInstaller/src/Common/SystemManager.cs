@@ -89,7 +89,7 @@ namespace IP_Installer.Common
                         // compressed IPv6 forms and keeps IPv4 entries.
                         if (!ipAddress.Contains("::") && !ipSubnet[0].Equals(""))
                         {
-                            stkIp.Push(ipAddress + " : " + ipSubnet[idx].ToString());
+                            stkIp.Push(ipAddress + " : " + ipSubnet[Array.IndexOf(IPAddress, ipAddress)].ToString());
                         }
                     }
 
