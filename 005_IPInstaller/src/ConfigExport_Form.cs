@@ -845,14 +845,14 @@ namespace IP_Installer
                             pb.Value = nProgress;
                             return false;
                         }
-                        else if (MultilingualOperation.GetTransText(resultMessage).Equals("Success") && pb.Value == 100)
+                        else if (MultilingualOperation.GetTransText(resultMessage).Equals(MultilingualOperation.GetTransText("Success")) && pb.Value == 100)
                         {
                             pb.Text = MultilingualOperation.GetTransText("Success");
                             pb.Value = 100;
                             GetaAvailable(true);
                             return true;
                         }
-                        else if (!(MultilingualOperation.GetTransText(resultMessage).Equals("Success") ) )
+                        else if (!(MultilingualOperation.GetTransText(resultMessage).Equals(MultilingualOperation.GetTransText("Success")) ) )
                         {
                             pb.Text = resultMessage;
                             pb.Value = 0;
@@ -949,15 +949,17 @@ namespace IP_Installer
             }
         }
         /// <summary>
-        /// Answering No cancels the close and restarts the timer that OnFormClosing stopped. Yes
-        /// lets the close go ahead.
+        /// Answering No cancels the close and, when a schedule was still pending, restarts the
+        /// timer that OnFormClosing stopped. Yes lets the close go ahead.
         /// </summary>
         private void CloseDialog(string CloseMsg, FormClosingEventArgs e)
         {
+            bool schedulePending = _reserveTime > GetLocalTime();
             DialogResult result = MessageBox.Show(this, CloseMsg, "Closing", MessageBoxButtons.YesNo);
             if (result == DialogResult.No)
             {
-                timerTick.Start();
+                if (schedulePending)
+                    timerTick.Start();
                 e.Cancel = true;
             }
             else
