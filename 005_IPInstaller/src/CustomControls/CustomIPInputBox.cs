@@ -124,8 +124,9 @@ namespace CustomControls
 
         protected override void OnPaint (PaintEventArgs e)
         {
-            if (this._StartPaint == false)
+            if (this._StartPaint == false || this._ControlImage == null)
             {
+                this._StartPaint = true;
                 this.UpdateBackgroundImage();
                 return;
             }
@@ -177,7 +178,7 @@ namespace CustomControls
             else if (this._BackgroundImageSet[3] != null)
             {
                 int m_Width = this._BackgroundImageSet[3].Width;
-                int m_Height = this._BackgroundImageSet[0].Height;
+                int m_Height = this._BackgroundImageSet[3].Height;
                 int m_State = this.Enabled == false ? 3 : this._State;
                 CommonLib.DrawImage(grp, this._BackgroundImageSet[3], 0, 0, this._ControlImage.Width, this._ControlImage.Height,  m_Width * m_State, 0, m_Width, m_Height);
             }
