@@ -59,7 +59,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 IAsyncResult result = webRequest.BeginGetResponse(new AsyncCallback(ResponseGetAdjustCameraAsync));
                 // After timeOutMsec with no response, Timeout runs once, because executeOnlyOnce
                 // is true. The request itself is not aborted.
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, DataDefine.timeOutMsec, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _getCallback, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -108,21 +108,27 @@ namespace IP_Installer.Device.IDeviceFunction
         public void ResponseGetAdjustCameraAsync(IAsyncResult result)
         {
             string strLog = "";
+            FunctionErrorCode parseResult = FunctionErrorCode.Success;
 
             try
             {
                 // A failed request throws WebException here, and its status is reported through
                 // the get callback.
                 HttpWebResponse response = (result.AsyncState as HttpWebRequest).EndGetResponse(result) as HttpWebResponse;
-                // The parse result is ignored. A malformed reply leaves IsBNCOn unchanged and
-                // still reports success.
-                ReadDataStream(response);
+                // A malformed reply leaves IsBNCOn unchanged and is reported as Fail below.
+                parseResult = ReadDataStream(response);
                 response.Close();
             }
             catch (WebException e)
             {
                 strLog = _device.StateChange(e.Status);
                 _getCallback(_device, strLog, null);
+                return;
+            }
+
+            if (parseResult != FunctionErrorCode.Success)
+            {
+                _getCallback(_device, parseResult.ToString(), null);
                 return;
             }
 
@@ -208,14 +214,15 @@ namespace IP_Installer.Device.IDeviceFunction
         }
 
         /// <summary>
-        /// bResult is true only when the wait timed out. The timeout is reported through the set
-        /// callback even for get requests.
+        /// bResult is true only when the wait timed out. The timeout is reported through the
+        /// callback passed as state, or the set callback when none is passed.
         /// </summary>
         private void Timeout(object obj, bool bResult) // HTTP Callback function
         {
             if (bResult)
             {
-                _setCallback(_device, "Timeout NotConnect", null);
+                DeviceStatusCallback callback = (obj as DeviceStatusCallback) ?? _setCallback;
+                callback(_device, "Timeout NotConnect", null);
             }
         }
         #endregion Response
