@@ -69,7 +69,7 @@ namespace IP_Installer.Device.IDeviceFunction
                     }
                     catch(Exception e)
                     {
-                        MessageBox.Show(e.ToString());
+                        throw new WebException(e.ToString(), e);
                     }
                 }
                 #endregion
