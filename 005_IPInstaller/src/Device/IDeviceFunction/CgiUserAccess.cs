@@ -29,11 +29,9 @@ namespace IP_Installer.Device.IDeviceFunction
         {
             _device = device;
             _callback = callback;
-            // The result of starting the request is dropped, so this always returns Success even
-            // when starting it fails.
-            SendAsync(device, ProfileAccess.users);
-
-            return FunctionErrorCode.Success;
+            // Only a WebException thrown while starting the request yields LoginFail here;
+            // failures after that reach the callback instead.
+            return SendAsync(device, ProfileAccess.users);
         }
         private FunctionErrorCode SendAsync(RemoteDevice device,ProfileAccess access)
         {
@@ -68,13 +66,14 @@ namespace IP_Installer.Device.IDeviceFunction
          public void ResponseAsync(IAsyncResult result)
          {
              string status = "";
+             bool readFailed = false;
 
              try
              {
                  // The request object is expected to arrive as the async state, so EndGetResponse
                  // runs on the same request that was started.
                  HttpWebResponse response = (result.AsyncState as HttpWebRequest).EndGetResponse(result) as HttpWebResponse;
-                 this.ReadDataStream(response);
+                 readFailed = this.ReadDataStream(response) != FunctionErrorCode.Success;
                  response.Close();
              }
              catch (System.Net.WebException ex)
@@ -85,7 +84,7 @@ namespace IP_Installer.Device.IDeviceFunction
                  return;
              }
             
-             status = _device.StateChange(WebExceptionStatus.Success);
+             status = _device.StateChange(readFailed ? WebExceptionStatus.ReceiveFailure : WebExceptionStatus.Success);
              _callback(_device, status, null);
          }
 
