@@ -88,6 +88,7 @@ namespace IPInstaller.Tests
                     Assert.True(Get<CheckBox>(dialog, "CheckBox_RecordProfile").Checked);
                     Assert.Equal("Delete", Press(dialog, "Button_Delete"));
                     Assert.False(camera.Profiles.ContainsKey(3));
+                    Assert.Equal("Fail", Press(dialog, "Button_Get"));
                 });
             }
         }

@@ -99,6 +99,7 @@ namespace IP_Installer.Device.IDeviceFunction
         {
             HttpWebRequest requestInfo = result.AsyncState as HttpWebRequest;
             string strReturn = "";
+            FunctionErrorCode parseResult = FunctionErrorCode.Success;
 
             try
             {
@@ -106,9 +107,9 @@ namespace IP_Installer.Device.IDeviceFunction
                 // HTTP status codes, so both lead to the error branch.
                 HttpWebResponse wr = requestInfo.EndGetResponse(result) as HttpWebResponse;
 
-                // The parse result code is not checked here, so a camera that answers "NG" is
-                // still reported as success below, with ProfileData reset to defaults.
-                ReadDataStream(wr);
+                // The parse result code is checked below, so a camera that answers "NG" or a
+                // field that fails to parse is reported as an error.
+                parseResult = ReadDataStream(wr);
 
                 wr.Close();
             }
@@ -116,6 +117,15 @@ namespace IP_Installer.Device.IDeviceFunction
             {
                 // StateChange maps the WebException status to the text passed to the UI callback.
                 strReturn = _device.StateChange(exception.Status);
+
+                _callbackGet(_device, strReturn, null);
+
+                return;
+            }
+
+            if (parseResult != FunctionErrorCode.Success)
+            {
+                strReturn = parseResult.ToString();
 
                 _callbackGet(_device, strReturn, null);
 
@@ -307,7 +317,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseGetVideoInfoAsync));
                 // If the request has not completed within 10000 ms (10 s), Timeout is run once
                 // with bResult true; the final true means the wait is not re-armed.
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackGet, 10000, true);
             }
             catch (WebException)
             {
@@ -336,7 +346,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseAddVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackAdd, 10000, true);
             }
             catch (WebException)
             {
@@ -362,7 +372,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseSetVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackSet, 10000, true);
             }
             catch (WebException)
             {
@@ -384,7 +394,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseDeleteVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackDelete, 10000, true);
             }
             catch (WebException)
             {
@@ -410,7 +420,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseChangeVideoSelectInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackChange, 10000, true);
             }
             catch (WebException)
             {
@@ -429,9 +439,13 @@ namespace IP_Installer.Device.IDeviceFunction
         {
             if (bResult)
             {
-                // The timeout is always reported through the set callback, whichever operation
-                // started the wait.
-                _callbackSet(_device, "Timeout NotConnect", null);
+                // The timeout is reported through the callback of the operation that started
+                // the wait.
+                DeviceStatusCallback callback = obj as DeviceStatusCallback;
+                if (callback != null)
+                {
+                    callback(_device, "Timeout NotConnect", null);
+                }
             }
         }
 
@@ -640,12 +654,17 @@ namespace IP_Installer.Device.IDeviceFunction
             }
 
             // With no width/height lines, the resolution field must hold a numeric index that
-            // DeviceSpec turns into a resolution string. A non-numeric or empty value throws here,
-            // outside the try block, to the caller.
+            // DeviceSpec turns into a resolution string. A non-numeric or empty value makes the
+            // parse return Fail.
             if (resolution.Equals(""))
             {
+                int resolutionIndex;
+                if (!int.TryParse(_device.ProfileData.Resoultion, out resolutionIndex))
+                {
+                    return FunctionErrorCode.Fail;
+                }
                 _device.DeviceSpec.GetResolutionIndexToString(_device.DeviceName, _device.ProfileData.VideoSelect, _device.broadcasting,
-                     int.Parse(_device.ProfileData.Resoultion), out resolution);
+                     resolutionIndex, out resolution);
             }
             // The combined or looked-up text replaces whatever the resolution line stored.
             _device.ProfileData.Resoultion = resolution;
