@@ -20,6 +20,9 @@ namespace IPInstaller.Tests
             {
                 if (dialog is ProjectPasswordForm)
                 {
+                    // Without a password the dialog is left to close, which cancels it.
+                    if (password == null)
+                        return;
                     Get<TextBox>(dialog, "TextBox_Password").Text = password;
                     Click(dialog, "Button_OK");
                 }
@@ -67,6 +70,8 @@ namespace IPInstaller.Tests
             {
                 main.Search();
                 Command(main, "saveProjectToolStripMenuItem_Click", file, "proj1");
+                Command(main, "openProjectToolStripMenuItem_Click", file, null);
+                Assert.Equal(5, main.List.Items.Count);
                 Call(main.Form, "newProjectToolStripMenuItem_Click", null, null);
                 List<string> texts = Command(main, "openProjectToolStripMenuItem_Click", file, "other");
                 Assert.Contains(texts, t => t.Contains("The entered password does not match."));

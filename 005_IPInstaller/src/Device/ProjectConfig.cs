@@ -67,8 +67,9 @@ namespace IP_Installer.Device
             }
             catch (Exception e)
             {
-                // Write errors are only traced, and Success is still returned.
+                // Write errors are traced, and Fail is returned.
                 Trace.WriteLine(e);
+                return FunctionErrorCode.Fail;
             }
             finally
             {
@@ -118,10 +119,6 @@ namespace IP_Installer.Device
 
         public FunctionErrorCode LoadConfiguration()
         {
-            // The list is cleared first, so a cancelled dialog or a wrong password leaves it empty
-            // or partly filled.
-            _deviceManager.ClearDeviceList();
-
             var xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             // Load throws on a missing or malformed file. That is not caught here.
@@ -142,6 +139,10 @@ namespace IP_Installer.Device
                 else
                     return FunctionErrorCode.Fail;
             }
+            // The list is cleared once the file is read and any password is entered, so a wrong
+            // password leaves it empty or partly filled.
+            _deviceManager.ClearDeviceList();
+
             // Each root child is one device. Fields absent from it keep the defaults set below.
             foreach (XmlNode nd in root.ChildNodes)
             {
