@@ -19,6 +19,11 @@ namespace IP_Installer
         private byte[] startIP;
         private byte[] endIP;
         private List<IPAddress> ips;
+        private DeviceProtocolType _registerProtocol;
+        private string _registerUserName;
+        private string _registerPassword;
+        private int _registerPort;
+        private int _registerHttpPort;
 
         public DeviceRegister(MainForm form)
         {
@@ -169,6 +174,12 @@ namespace IP_Installer
                 return;
             }
 
+            _registerProtocol = deviceType;
+            _registerUserName = textBoxID.Text;
+            _registerPassword = textBoxPassword.Text;
+            _registerPort = Int32.Parse(textBoxDevicePort.Text);
+            _registerHttpPort = Int32.Parse(textBoxHttpPort.Text);
+
             int ipLen = MakeIPRange();
             for (int i = 0; i < ipLen; i++)
             {
@@ -223,6 +234,11 @@ namespace IP_Installer
         public void UpdateNetwork(RemoteDevice device, string resultMessage, object arg)
         {
             RemoteDevice registerDevice = null;
+
+            if (resultMessage == null || !resultMessage.Equals("Success") || device.MacAddress == null)
+            {
+                return;
+            }
 
             // The MAC is upper-cased before it is passed to AddDevice and copied into the
             // registered device.
@@ -301,9 +317,9 @@ namespace IP_Installer
         public void ConnectStatusCallback(_DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent e)
         {
             RemoteDevice device = null;
-            // The credentials, model and ports are read from the form when this callback runs, not
-            // as they were when Register was pressed.
-            _deviceManager.AddDevice(e.nDeviceID, textBoxID.Text, textBoxPassword.Text, ConvertProtocol.ProtocolType(comboBoxModelName.SelectedItem.ToString()), Int32.Parse(textBoxDevicePort.Text), Int32.Parse(textBoxHttpPort.Text), e, ref device);
+            // The credentials, model and ports are the values captured when Register was pressed,
+            // not as the form shows them when this callback runs.
+            _deviceManager.AddDevice(e.nDeviceID, _registerUserName, _registerPassword, _registerProtocol, _registerPort, _registerHttpPort, e, ref device);
             if (device != null)
             {
                 _mainform.AddDeviceInformation(device);
