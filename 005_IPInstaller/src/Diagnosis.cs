@@ -393,6 +393,14 @@ namespace IP_Installer
                         }
                         else
                         {
+                            try
+                            {
+                                obj.client.EndConnect(result);
+                            }
+                            catch (SocketException)
+                            {
+                            }
+
                             if (item.SubItems["HttpNumber"].Text.Equals(obj.port.ToString()))
                             {
                                 item.SubItems["Http"].Text += obj.port.ToString() + "(NG)";
@@ -415,6 +423,8 @@ namespace IP_Installer
                         break;
                     }
                 }
+
+                obj.client.Close();
 
                 // Same batching for port replies, every 32.
                 if (portTotalCount == portDisplayCount || (portDisplayCount % 32) == 0)

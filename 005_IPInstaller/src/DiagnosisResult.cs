@@ -226,6 +226,15 @@ namespace IP_Installer
             {
                 SendPortResultDevice(state.client.Connected, state.port.ToString());
             }
+
+            try
+            {
+                state.client.EndConnect(result);
+            }
+            catch (SocketException)
+            {
+            }
+            state.client.Close();
         }
 
         #region 정지 버튼 클릭 이벤트
