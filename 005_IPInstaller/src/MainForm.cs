@@ -693,8 +693,8 @@ namespace IP_Installer
         }
 
         /// <summary>
-        /// Double-clicking a row whose status reads the translated "Login Fail" opens the login
-        /// dialog for that device. Any other status opens the device's URL.
+        /// Double-clicking a row whose status reads "Login Fail", untranslated or translated, opens
+        /// the login dialog for that device. Any other status opens the device's URL.
         /// </summary>
         private void listViewDevice_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -705,7 +705,7 @@ namespace IP_Installer
             FunctionErrorCode ret = _deviceManager.GetDevice(macaddress, out device);
             if (ret == FunctionErrorCode.Success)
             {
-                if (this.listViewDevice.FocusedItem.SubItems["Status"].Text.Equals(MultilingualOperation.GetTransText("Login Fail")))
+                if (this.listViewDevice.FocusedItem.SubItems["Status"].Text.Equals("Login Fail") || this.listViewDevice.FocusedItem.SubItems["Status"].Text.Equals(MultilingualOperation.GetTransText("Login Fail")))
                 {
                     DeviceLogin_Form login_form = new DeviceLogin_Form(device);
                     login_form.ShowDialog();
