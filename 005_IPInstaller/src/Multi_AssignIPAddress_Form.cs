@@ -241,11 +241,18 @@ namespace IP_Installer
 
         /// <summary>
         /// Sends a DHCP request to each row's device through a fresh config object, picked by
-        /// protocol. Ports come straight from the text boxes; int.Parse throws FormatException if a
-        /// box is empty.
+        /// protocol. Ports come straight from the text boxes; if a box is not a number, a warning
+        /// is shown and no device is changed.
         /// </summary>
         private void DHCPIPChange()
         {
+            int httpPort, vnpPort, rtspPort;
+            if (!int.TryParse(TextBox_HTTP.Text, out httpPort) || !int.TryParse(TextBox_VNP.Text, out vnpPort) || !int.TryParse(TextBox_RTSP.Text, out rtspPort))
+            {
+                MessageBox.Show(MultilingualOperation.GetTransText("Invalid Port"), MultilingualOperation.GetTransText("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             foreach (ListViewItem item in listViewMultiIP.Items)
             {
                 RemoteDevice device_temp;
@@ -269,9 +276,9 @@ namespace IP_Installer
 
                 ConfigDevice.NetworkMode = DeviceNetworkMode.DHCP;
 
-                ConfigDevice.HttpPort = int.Parse(TextBox_HTTP.Text);
-                ConfigDevice.Port = int.Parse(TextBox_VNP.Text);
-                ConfigDevice.RtspPort = int.Parse(TextBox_RTSP.Text);
+                ConfigDevice.HttpPort = httpPort;
+                ConfigDevice.Port = vnpPort;
+                ConfigDevice.RtspPort = rtspPort;
                 ConfigDevice.Password = device_temp.Password;
 
                 // Blocks the UI thread 500 ms before each install, so ten devices take at least 5
@@ -354,7 +361,9 @@ namespace IP_Installer
                 ConfigDevice.Gateway = item.SubItems["NewGateway"].Text;
                 ConfigDevice.HttpPort = int.Parse(item.SubItems["HttpProt"].Text);
                 ConfigDevice.Port = int.Parse(item.SubItems["VnpPort"].Text);
-                ConfigDevice.RtspPort = int.Parse(item.SubItems["RtspPort"].Text);
+                int rowRtspPort;
+                if (int.TryParse(item.SubItems["RtspPort"].Text, out rowRtspPort))
+                    ConfigDevice.RtspPort = rowRtspPort;
                 ConfigDevice.Password = device_temp.Password;
 
                 System.Threading.Thread.Sleep(500);

@@ -53,6 +53,9 @@ namespace IPInstaller.Tests
                 {
                     if (dialog is Multi_AssignIPAddress_Form)
                     {
+                        Get<RadioButton>(dialog, "RadioButton_IPAuto").PerformClick();
+                        Get<TextBox>(dialog, "TextBox_HTTP").Text = "";
+                        Assert.Contains(WithDialogs(() => Click(dialog, "Button_Start")), t => t.Contains("Invalid Port"));
                         Get<RadioButton>(dialog, "RadioButton_IPManual").PerformClick();
                         TextBox startIP = Get<CustomControls.CustomIPInputBox>(dialog, "CustomTextBox_StartIP").TxtIPBox;
                         startIP.SelectAll();
