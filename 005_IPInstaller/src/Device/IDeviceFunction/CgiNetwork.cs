@@ -100,6 +100,7 @@ namespace IP_Installer.Device.IDeviceFunction
         public void ResponseGetNetwork(IAsyncResult result)
         {
             string state = "";
+            FunctionErrorCode parseResult = FunctionErrorCode.Success;
 
             try
             {
@@ -107,9 +108,8 @@ namespace IP_Installer.Device.IDeviceFunction
                 // failures, so both reach the catch below.
                 HttpWebResponse webResponse = (result.AsyncState as HttpWebRequest).EndGetResponse(result) as HttpWebResponse;
 
-                // The result of parsing is not checked, so a reply that fails to parse still
-                // reports success below.
-                ReadDataStream(webResponse);
+                // A reply that fails to parse is reported as Fail below.
+                parseResult = ReadDataStream(webResponse);
 
                 webResponse.Close();
             }
@@ -119,6 +119,13 @@ namespace IP_Installer.Device.IDeviceFunction
                 state = _device.StateChange(ex.Status);
 
                 _callback(_device, state, null);
+
+                return;
+            }
+
+            if (parseResult != FunctionErrorCode.Success)
+            {
+                _callback(_device, parseResult.ToString(), null);
 
                 return;
             }
