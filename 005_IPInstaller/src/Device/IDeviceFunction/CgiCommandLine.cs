@@ -64,12 +64,13 @@ namespace IP_Installer.Device.IDeviceFunction
         public void ResponseCommandLine(IAsyncResult result)
         {
             string strStates = "";
+            bool readFailed = false;
 
             try
             {
                 HttpWebResponse HWresponse = (result.AsyncState as HttpWebRequest).EndGetResponse(result) as HttpWebResponse;
 
-                ReadDataStream(HWresponse);
+                readFailed = ReadDataStream(HWresponse) != FunctionErrorCode.Success;
 
                 HWresponse.Close();
             }
@@ -80,7 +81,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 return;
             }
 
-            if (_device.CommandResult.Equals("NG"))
+            if (readFailed || _device.CommandResult.Equals("NG"))
             {
                 strStates = "Fail";
             }
