@@ -27,7 +27,7 @@ namespace XNSSDKDEVICELib
 		/// <summary>
 		/// Unadvises every sink still subscribed and releases the connection point. Dispose runs it.
 		/// </summary>
-		public void Finalize()
+		private void ReleaseAllSinks()
 		{
 			lock (this)
 			{

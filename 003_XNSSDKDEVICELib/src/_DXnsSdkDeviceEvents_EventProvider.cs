@@ -2629,10 +2629,9 @@ namespace XNSSDKDEVICELib
 		}
 		public void Dispose()
 		{
-			// Finalize is called directly here, and finalization is then suppressed so the garbage
-			// collector does not run it a second time.
-			Finalize();
-			// Skips the finalizer run, since Finalize has already been called above.
+			// Every sink is unadvised here, and finalization is then suppressed so the garbage
+			// collector does not run the finalizer afterwards.
+			ReleaseAllSinks();
 			GC.SuppressFinalize(this);
 		}
 	}
