@@ -49,7 +49,7 @@ namespace IP_Installer.Device.IDeviceFunction
             {
                 iasyncresult = _WebRequest.BeginGetResponse(new AsyncCallback(ResponseCommandLine));
 
-                ThreadPool.RegisterWaitForSingleObject(iasyncresult.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(iasyncresult.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, Common.DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {

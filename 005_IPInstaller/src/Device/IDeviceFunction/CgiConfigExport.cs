@@ -61,7 +61,7 @@ namespace IP_Installer.Device.IDeviceFunction
 				IAsyncResult asyncResult = cgiRequest.BeginGetResponse(new AsyncCallback(ResponseAsync));
 				// The 10 s wait runs on a pool thread; when it elapses first, Timeout reports to
 				// the callback, though the pending response may still report later.
-				ThreadPool.RegisterWaitForSingleObject(asyncResult.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null,  1000 * 10, true);
+				ThreadPool.RegisterWaitForSingleObject(asyncResult.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, DataDefine.timeOutMsec, true);
 			}
 			catch (WebException e)
 			{

@@ -69,7 +69,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 IAsyncResult iResult = httpWebRequest.BeginGetResponse(Response);
 
                 /* 10초 안에 응답이 없으면 Timeout Callback을 호출하도록 등록한다. */
-                ThreadPool.RegisterWaitForSingleObject(iResult.AsyncWaitHandle, Timeout, null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(iResult.AsyncWaitHandle, Timeout, null, DataDefine.timeOutMsec, true);
             }
             catch(WebException)
             {

@@ -62,7 +62,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 // cast it back to call EndGetResponse.
                 IAsyncResult result = webRequest.BeginGetResponse(new AsyncCallback(ResponseGetNetwork));
                 // 응답 대기시간을 10초로 설정, 응답이 없을시 Timeout 호출
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, Timeout, null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, Timeout, null, Common.DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -83,7 +83,7 @@ namespace IP_Installer.Device.IDeviceFunction
             {
                 IAsyncResult result = webRequest.BeginGetResponse(new AsyncCallback(ResponseSetNetwork));
                 // 응답 대기시간을 10초로 설정, 응답이 없을시 Timeout 호출
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, Timeout, null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, Timeout, null, Common.DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {

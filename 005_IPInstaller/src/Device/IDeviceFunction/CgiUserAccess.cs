@@ -53,7 +53,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 // Waits at most 10000 ms once; if the handle is not signalled by then, Timeout
                 // reports to the callback, and a late response can still call the callback
                 // afterwards.
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), null, Common.DataDefine.timeOutMsec, true);
             }
             catch(WebException )
             {

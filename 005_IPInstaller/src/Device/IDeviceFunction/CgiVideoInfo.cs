@@ -317,7 +317,7 @@ namespace IP_Installer.Device.IDeviceFunction
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseGetVideoInfoAsync));
                 // If the request has not completed within 10000 ms (10 s), Timeout is run once
                 // with bResult true; the final true means the wait is not re-armed.
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackGet, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackGet, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -346,7 +346,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseAddVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackAdd, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackAdd, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -372,7 +372,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseSetVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackSet, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackSet, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -394,7 +394,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseDeleteVideoInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackDelete, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackDelete, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
@@ -420,7 +420,7 @@ namespace IP_Installer.Device.IDeviceFunction
             try
             {
                 IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseChangeVideoSelectInfoAsync));
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackChange, 10000, true);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackChange, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
             {
