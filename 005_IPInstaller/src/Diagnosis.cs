@@ -207,7 +207,7 @@ namespace IP_Installer
         {
             if (this.ListView_Device.InvokeRequired)
             {
-                MyDelegate4 d = new MyDelegate4(PingResult);
+                PingResultDelegate d = new PingResultDelegate(PingResult);
                 // Ping results arrive off the UI thread, and Invoke blocks that thread until the
                 // row is updated.
                 this.ListView_Device.Invoke(d, new object[] { strIP, ttl, rtt, result });
@@ -355,7 +355,7 @@ namespace IP_Installer
         {
             if (this.ListView_Device.InvokeRequired)
             {
-                MyDelegate3 d = new MyDelegate3(SendPortResult);
+                PortProbeEndDelegate d = new PortProbeEndDelegate(SendPortResult);
                 // Connect callbacks run on pool threads, so the update is marshalled through the
                 // list's parent control.
                 this.ListView_Device.Parent.Invoke(d, new Object[] { result });
@@ -494,7 +494,7 @@ namespace IP_Installer
         {
             if (this.ListView_Device.InvokeRequired)
             {
-                MyDelegate2 d = new MyDelegate2(ClearListView);
+                UiUpdateDelegate d = new UiUpdateDelegate(ClearListView);
                 this.ListView_Device.Parent.Invoke(d, new object[] { });
             }
             else

@@ -50,7 +50,7 @@ namespace IP_Installer
             // thread has added the row.
             if (this.listViewTracert.InvokeRequired)
             {
-                MyDelegate4 method = new MyDelegate4(TracertResult);
+                PingResultDelegate method = new PingResultDelegate(TracertResult);
                 listViewTracert.Invoke(method, new object[] { ip, ttl, rtt, result });
             }
             else
@@ -70,7 +70,7 @@ namespace IP_Installer
         {
             if (this.listViewPing.InvokeRequired)
             {
-                MyDelegate4 method = new MyDelegate4(PingResult);
+                PingResultDelegate method = new PingResultDelegate(PingResult);
                 listViewPing.Invoke(method, new object[] { strIP, ttl, rtt, result });
             }
             else
@@ -161,7 +161,7 @@ namespace IP_Installer
         {
             if (this.Label_HttpPortValue.InvokeRequired)
             {
-                MyDelegate5 method = new MyDelegate5(SendPortResultHttp);
+                PortResultDelegate method = new PortResultDelegate(SendPortResultHttp);
                 Label_HttpPortValue.Invoke(method, new object[] { connection, port });
             }
             else
@@ -181,7 +181,7 @@ namespace IP_Installer
         {
             if (this.Label_DevicePortValue.InvokeRequired)
             {
-                MyDelegate5 method = new MyDelegate5(SendPortResultDevice);
+                PortResultDelegate method = new PortResultDelegate(SendPortResultDevice);
                 Label_DevicePortValue.Invoke(method, new object[] { connection, port });
             }
             else

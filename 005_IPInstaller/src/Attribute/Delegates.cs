@@ -5,10 +5,10 @@ namespace IP_Installer.Attribute
     /// <summary>
     /// A UI update with no arguments, marshalled to the UI thread.
     /// </summary>
-    public delegate void MyDelegate2();
+    public delegate void UiUpdateDelegate();
 
     /// <summary>
     /// The end of an asynchronous port probe, marshalled to the UI thread.
     /// </summary>
-    public delegate void MyDelegate3(IAsyncResult result);
+    public delegate void PortProbeEndDelegate(IAsyncResult result);
 }

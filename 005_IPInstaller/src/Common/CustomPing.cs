@@ -12,14 +12,14 @@ namespace IP_Installer.Common
         /// </summary>
         private readonly byte[] buffer = Encoding.ASCII.GetBytes("0123456789ABCDEF"); /* buffer내용 : 0123456789ABCDEF 16Byte */
         private int ttl = 255;
-        private MyDelegate4 _callback; /* 핑이 완료될 경우 Callback되어 핑 결과를 보여줌 */
+        private PingResultDelegate _callback; /* 핑이 완료될 경우 Callback되어 핑 결과를 보여줌 */
 
         /// <summary>
         /// 핑 명령 보내기.
         /// </summary>
         /// <param name="strIP"> 목표. </param>
         /// <param name="callback"> 핑이 완료될 경우 Callback되어 핑 결과를 보여줌 </param>
-        public void SendPingAsync(string strIP, MyDelegate4 callback)
+        public void SendPingAsync(string strIP, PingResultDelegate callback)
         {
             var pingSender = new Ping();
             // Only one callback is stored. A second SendPingAsync on the same instance replaces it

@@ -16,12 +16,12 @@ namespace IP_Installer.Common
         private const int maxHops = 30;
         private readonly byte[] buffer = Encoding.ASCII.GetBytes("0123456789ABCDEF");
 
-        public void SendTracert(string strIP, MyDelegate4 callback)
+        public void SendTracert(string strIP, PingResultDelegate callback)
         {
             ThreadPool.QueueUserWorkItem(state => Trace(strIP, callback));
         }
 
-        private void Trace(string strIP, MyDelegate4 callback)
+        private void Trace(string strIP, PingResultDelegate callback)
         {
             using (var ping = new Ping())
             {
