@@ -71,10 +71,6 @@ namespace IP_Installer.Common
             ManagementObjectSearcher query = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection queryCollection = query.Get();
 
-            // sequence index 0 = Physical Device 1 
-            // index     = Physical Device 2        
-            int idx = 0;
-
             foreach (ManagementObject mo in queryCollection)
             {
                 // Check For Ip   
@@ -92,8 +88,6 @@ namespace IP_Installer.Common
                             stkIp.Push(ipAddress + " : " + ipSubnet[Array.IndexOf(IPAddress, ipAddress)].ToString());
                         }
                     }
-
-                    idx++;
                 }
             }
 
