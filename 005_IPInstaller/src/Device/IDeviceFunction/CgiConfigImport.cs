@@ -30,7 +30,7 @@ namespace IP_Installer.Device.IDeviceFunction
             {
                 // The file is created here, before the request is sent, so every failure path
                 // below deletes it to leave no partial backup behind.
-                _fs = (Stream)saveFileDialog.OpenFile();
+                _fs = saveFileDialog.OpenFile();
                 _fileName = saveFileDialog.FileName;
                 // If the dialog is cancelled, nothing is written and code stays Success.
                 code = RequsetAsync(device);

@@ -314,7 +314,7 @@ namespace IP_Installer.Device.IDeviceFunction
 
             try
             {
-                IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseGetVideoInfoAsync));
+                IAsyncResult result = requestInfo.BeginGetResponse(new AsyncCallback(ResponseGetVideoInfoAsync));
                 // If the request has not completed within 10000 ms (10 s), Timeout is run once
                 // with bResult true; the final true means the wait is not re-armed.
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackGet, DataDefine.timeOutMsec, true);
@@ -345,7 +345,7 @@ namespace IP_Installer.Device.IDeviceFunction
             CgiWebRequest requestInfo = new CgiWebRequest(device, "/cgi-bin/basic.cgi?msubmenu=video&action=apply&profile_no=" + profileNumber + queryResult);
             try
             {
-                IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseAddVideoInfoAsync));
+                IAsyncResult result = requestInfo.BeginGetResponse(new AsyncCallback(ResponseAddVideoInfoAsync));
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackAdd, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
@@ -371,7 +371,7 @@ namespace IP_Installer.Device.IDeviceFunction
             CgiWebRequest requestInfo = new CgiWebRequest(device, "/cgi-bin/basic.cgi?msubmenu=video&action=apply&profile_no=" + profileNumber + queryResult);
             try
             {
-                IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseSetVideoInfoAsync));
+                IAsyncResult result = requestInfo.BeginGetResponse(new AsyncCallback(ResponseSetVideoInfoAsync));
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackSet, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
@@ -393,7 +393,7 @@ namespace IP_Installer.Device.IDeviceFunction
             CgiWebRequest requestInfo = new CgiWebRequest(device, "/cgi-bin/basic.cgi?msubmenu=video&action=delete&profile_no=" + profileNumber);
             try
             {
-                IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseDeleteVideoInfoAsync));
+                IAsyncResult result = requestInfo.BeginGetResponse(new AsyncCallback(ResponseDeleteVideoInfoAsync));
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackDelete, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
@@ -419,7 +419,7 @@ namespace IP_Installer.Device.IDeviceFunction
             CgiWebRequest requestInfo = new CgiWebRequest(device, "/cgi-bin/basic.cgi?msubmenu=video&action=change&video_select=" + queryResult);
             try
             {
-                IAsyncResult result = (IAsyncResult)requestInfo.BeginGetResponse(new AsyncCallback(ResponseChangeVideoSelectInfoAsync));
+                IAsyncResult result = requestInfo.BeginGetResponse(new AsyncCallback(ResponseChangeVideoSelectInfoAsync));
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(Timeout), _callbackChange, DataDefine.timeOutMsec, true);
             }
             catch (WebException)
