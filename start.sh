@@ -5,8 +5,8 @@
 # files are. Needs a display: run it as `xvfb-run -a ./start.sh` without one.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 005_IPInstaller/IPInstaller.csproj -nologo -v q
+dotnet build IPInstaller/IPInstaller.csproj -nologo -v q
 export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH" FONTCONFIG_FILE="$PWD/stubs/fonts/fonts.conf"
-cd 005_IPInstaller/bin/Debug/net48
+cd IPInstaller/bin/Debug/net48
 export TZDIR="$PWD/zoneinfo"
 exec mono IPInstaller.exe "$@"
