@@ -26,7 +26,7 @@ namespace AxXNSSDKWINDOWLib {
         /// <summary>
         /// Holds the event connection made in CreateSink. It stays null if that connection failed.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         /// <summary>
         /// Each event has its own backing delegate field. Add and remove update it atomically, and
         /// the matching Raise method reads it.
@@ -1644,7 +1644,7 @@ namespace AxXNSSDKWINDOWLib {
                 // Any exception here is caught and dropped, so creating the control does not fail.
                 // In that case cookie stays null and the events stay silent. The only sign of this
                 // is that no handler is ever called.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(XNSSDKWINDOWLib._DXnsSdkWindowEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(XNSSDKWINDOWLib._DXnsSdkWindowEvents));
             }
             catch (System.Exception) {
             }
