@@ -706,6 +706,11 @@ namespace IP_Installer
         /// <param name="arg"></param>
         public void UpdateExportCallback(RemoteDevice device, string resultMessage, object arg)
         {
+            // The device's answer is the result: it releases the slot, and a pass starts the
+            // devices still waiting, unless the dialog is closed.
+            UpdateListView(device, resultMessage);
+            if (Visible)
+                StartConfigExport();
             // Controls come back only when every slot has been released.
             if (_parallel == 0)
             {
@@ -735,17 +740,26 @@ namespace IP_Installer
                     int j;
                     for (j = 0; j < deviceInfo.Count; j++)
                     {
-                        _listview.GetEmbeddedControl(CONTROL_PROGRESS_INDEX, i + j + 1);
+                        TextProgressBar pb = _listview.GetEmbeddedControl(CONTROL_PROGRESS_INDEX, i + j + 1) as TextProgressBar;
+                        // Only rows still showing the login-OK text are started, so a later pass
+                        // skips the rows that are running or done.
+                        if (MultilingualOperation.GetTransText(pb.Text).Equals(MultilingualOperation.GetTransText("Login OK")) == false)
+                            continue;
                         RemoteDevice device;
                         if (_deviceManager.GetDevice(deviceInfo[j], out device, Common.Form_Type.CONFIG_EXPORT) == FunctionErrorCode.SUCCESS)
                         {
                             // A slot is claimed before the async call. On false, the break leaves
-                            // the rest of this model's devices unstarted in this pass. i += j then
-                            // lands on one of its device rows, which the empty-path check skips.
+                            // the rest of this model's devices to the pass that a result starts.
+                            // i += j then lands on one of its device rows, which the empty-path
+                            // check skips.
                             if(GetaAvailable() == false)
                                 break;
+                            // A started export keeps its slot until its result comes back; only a
+                            // start that fails is a result here.
+                            pb.Text = MultilingualOperation.GetTransText("Transfer");
                             FunctionErrorCode result = StartConfigExport(device, (ExportFileData)_listview.Items[i].SubItems[FILEPATH_INDEX].Tag);
-                            UpdateListView(device, MultilingualOperation.GetTransText(result.ToString()));
+                            if (result != FunctionErrorCode.Success)
+                                UpdateListView(device, MultilingualOperation.GetTransText(result.ToString()));
                         }
                     }
                     i += j;
@@ -996,7 +1010,7 @@ namespace IP_Installer
         private void UpdateCurrentTime()
         {
             // The timer is stopped once the export pass has run, so each Start runs the pass a
-            // single time.
+            // single time; later passes are started by the results.
             if (GetLocalTime() >= _reserveTime)
             {
                 StartConfigExport();
@@ -1127,6 +1141,8 @@ namespace IP_Installer
             {
                 UpdateListView(device, "Fail", 0);
             }
+            // A released slot goes to the next device still waiting.
+            StartConfigExport();
             // Re-enables the controls once no export holds a slot, after this update may have
             // released one.
             if (_parallel == 0)

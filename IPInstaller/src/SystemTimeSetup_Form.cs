@@ -296,9 +296,10 @@ namespace IP_Installer
 		private void Button_Start_Click(object sender, System.EventArgs e)
 		{
             // Results from a previous run are blanked so each row shows only the outcome of this
-            // run.
-            for (int i = 0; i < listViewDevice.Items.Count; i++)
-                listViewDevice.Items[i].SubItems["Status"].Text = "";
+            // run; a click while a run is in progress keeps the results it has given.
+            if (!isRunning)
+                for (int i = 0; i < listViewDevice.Items.Count; i++)
+                    listViewDevice.Items[i].SubItems["Status"].Text = "";
 
 			StartWorkAsync(sender, e);
 		}
@@ -376,15 +377,17 @@ namespace IP_Installer
 
         private void StartWorkAsync(object sender, EventArgs e)
         {
+            // A click while a run is in progress leaves its counters alone, and with no listed row
+            // there is no run to start.
+            if (isRunning || listViewDevice.Items.Count == 0)                
+            {
+                return;
+            }
+
             runningCount = 0;
             // totalCount counts every listed row, and completion at 100 needs one callback per
             // counted row.
             totalCount = listViewDevice.Items.Count;
-
-            if (isRunning)                
-            {
-                return;
-            }
 
             // This is set before any device call, so a second Start click returns early instead of
             // starting another run.
@@ -400,6 +403,8 @@ namespace IP_Installer
                 if (ret != FunctionErrorCode.NO_ERROR)
                 {
                     Trace.WriteLine("GetDevice() fail, item mac=" + viewItem.SubItems["MacAddress"].Text);
+                    // The skipped row still counts, so it reports its error as its callback.
+                    UpdateListViewCallback(remoteDevice, ret.ToString(), viewItem);
                     continue;
                 }
                                

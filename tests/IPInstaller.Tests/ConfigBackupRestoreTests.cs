@@ -85,8 +85,8 @@ namespace IPInstaller.Tests
                         WithDialogs(() => fileOpen.PerformClick(), fileDialog => ChooseFile(fileDialog, files[(string)fileOpen.Tag]));
                     }
                     Click(dialog, "Button_Start");
-                    PumpUntil(() => Get<Button>(dialog, "Button_Start").Enabled
-                        && deviceRows.All(i => rows.GetEmbeddedControl(3, i).Text == "Success" || rows.GetEmbeddedControl(3, i).Text == "Fail"));
+                    PumpUntil(() => Get<Button>(dialog, "Button_Start").Enabled && deviceRows.Select(i => rows.GetEmbeddedControl(3, i).Text)
+                        .All(text => text != "Login OK" && text != "Transfer" && !text.EndsWith("%")));
                     results = deviceRows.Select(i => rows.GetEmbeddedControl(3, i).Text).ToArray();
                 }
             });
@@ -135,7 +135,7 @@ namespace IPInstaller.Tests
         }
 
         [Fact]
-        public void AFileThatIsNoBackupFailsOnTheNvrsRow()
+        public void AFileThatIsNoBackupFailsOnTheNvrsAndTheCamerasRow()
         {
             string file = Path.Combine(Path.GetTempPath(), "restore.dat");
             File.WriteAllText(file, "not a backup");
@@ -145,7 +145,9 @@ namespace IPInstaller.Tests
                 main.Check("SRN-1000");
                 WithDialogs(() => Click(main.Form, "buttonRefresh"), dialog => Answer(dialog, "Yes"));
                 Assert.True(PumpUntil(() => main.Status("SRN-1000") == "Login OK"));
-                Assert.Equal(new[] { "Fail" }, Restore(main, new Dictionary<string, string> { { "SRN-1000", file } }));
+                main.Check("SRN-1000", "QNV-6012");
+                var files = new Dictionary<string, string> { { "SRN-1000", file }, { "QNV-6012", file } };
+                Assert.Equal(new[] { "LoginFail", "Fail" }, Restore(main, files));
             }
         }
     }
